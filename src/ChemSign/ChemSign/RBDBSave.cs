@@ -8,6 +8,7 @@ namespace ChemSign
     using System.Resources;
     using System.Threading;
     using Microsoft.Win32;
+    using RB;
 
     /// <summary>Eigenschaften und Ereignisse für Datenbanksicherung/-rücksicherung.</summary>
     public partial class DBSave : Form
@@ -36,12 +37,23 @@ namespace ChemSign
         public DBSave()
             {
             InitializeComponent();
+
+            _newThread = new Thread(new ThreadStart(DoWork));
             }
 
         private void DBSave_Load(object sender, EventArgs e)
             {
             try
                 {
+                // Startwerte: Quelle ist die gespeicherte Datenbank, Ziel ihr Ordner, gepackt als .zip
+                _quelldatei = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\RB-Minerel\ChemSign\ChemSignStart", "Database", ""));
+                _pfad = Path.GetDirectoryName(_quelldatei);
+                _drive = _quelldatei;
+                _datum = DateTime.Now.ToString("yyyyMMdd");
+                _zeit = DateTime.Now.ToString("HHmmss");
+                _dateiEndung = ".zip";
+                _filterEinstellung = "ZIP Archiv (*.zip)|*.zip";
+
                 // Laufwerk und Pfad für die acc-Datei zusammenbauen
 
                 // 1. Laufwerk erstellen
@@ -52,7 +64,7 @@ namespace ChemSign
                 _pfad = newPath;
 
                 // Dateinamen erstellen
-                this.labl_Sicherung.Text = _drive.ToUpper() + newPath + @"\" + "RBCS" + _datum + "-" + _zeit + _dateiEndung;
+                this.labl_Sicherung.Text = Path.Combine(_drive + newPath, "RBCS" + _datum + "-" + _zeit + _dateiEndung);
                 }
             catch (Exception ex)
                 {

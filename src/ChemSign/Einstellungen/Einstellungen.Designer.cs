@@ -1255,6 +1255,12 @@ namespace ChemSign
             bnt_Uebernehmen.Enabled = false;
         }
 
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            l_BspUhr.Text = DateTime.Now.ToString("HH:mm:ss");
+            l_BspDatum.Text = DateTime.Now.ToString("dddd, dd.MM.yyyy");
+        }
+
         private void timer_Frame_Tick(object sender, EventArgs e)
         {
             try
