@@ -437,4 +437,455 @@ namespace ChemSign {
         
         private IContainer components;
     }
+    
+    public class Form1 : Form {
+        public Form1() {
+            bool initialized = false;
+            try {
+                this.InitializeComponent();
+                initialized = true;
+            } finally {
+                if (!initialized) {
+                    base.Dispose(true);
+                }
+            }
+        }
+        
+        private void DisposeComponents() {
+            IContainer container = this.components;
+            if (container != null) {
+                container.Dispose();
+            }
+        }
+        
+        private void InitializeComponent() {
+            this.components = new Container();
+            this.menuStrip1 = new MenuStrip();
+            this.dateiToolStripMenuItem = new ToolStripMenuItem();
+            this.datenbankLadenToolStripMenuItem = new ToolStripMenuItem();
+            this.datensicherungToolStripMenuItem = new ToolStripMenuItem();
+            this.beendenToolStripMenuItem = new ToolStripMenuItem();
+            this.bearbeitenToolStripMenuItem = new ToolStripMenuItem();
+            this.synthesenEingebenToolStripMenuItem = new ToolStripMenuItem();
+            this.suchenToolStripMenuItem = new ToolStripMenuItem();
+            this.tSTB_Suchen = new ToolStripTextBox();
+            this.synthesenSuchenToolStripMenuItem = new ToolStripMenuItem();
+            this.extrasToolStripMenuItem = new ToolStripMenuItem();
+            this.einstellungenToolStripMenuItem = new ToolStripMenuItem();
+            this.feedbackToolStripMenuItem = new ToolStripMenuItem();
+            this.dataGridView1 = new DataGridView();
+            this.ChemischerName = new DataGridViewTextBoxColumn();
+            this.Halbstruckturformel = new DataGridViewTextBoxColumn();
+            this.CASNummer = new DataGridViewTextBoxColumn();
+            this.Edukte = new DataGridViewTextBoxColumn();
+            this.Datum = new DataGridViewTextBoxColumn();
+            this.tabMainBindingSource = new BindingSource(this.components);
+            this._ChemSignDeu1_0DataSet = new _ChemSignDeu1_0DataSet();
+            this.tabMainTableAdapter = new _ChemSignDeu1_0DataSetTableAdapters.TabMainTableAdapter();
+            this._richText = new RichTextBoxPrintCtrl.RichTextBoxPrintCtrl();
+            this.statusStrip1 = new StatusStrip();
+            this.tSPB_Datensaetze = new ToolStripProgressBar();
+            this.tSSL_Datenbank = new ToolStripStatusLabel();
+            this.tSSL_Datensaetze = new ToolStripStatusLabel();
+            this.tSSL_Uhrzeit = new ToolStripStatusLabel();
+            this.tSSL_Datum = new ToolStripStatusLabel();
+            this.timer1 = new Timer(this.components);
+            this.menuStrip1.SuspendLayout();
+            ((ISupportInitialize)this.dataGridView1).BeginInit();
+            ((ISupportInitialize)this.tabMainBindingSource).BeginInit();
+            ((ISupportInitialize)this._ChemSignDeu1_0DataSet).BeginInit();
+            this.statusStrip1.SuspendLayout();
+            base.SuspendLayout();
+            this.menuStrip1.Items.AddRange(new ToolStripItem[]
+			{
+				this.dateiToolStripMenuItem,
+				this.bearbeitenToolStripMenuItem,
+				this.extrasToolStripMenuItem
+			});
+            this.menuStrip1.Name = "menuStrip1";
+            this.dateiToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+			{
+				this.datenbankLadenToolStripMenuItem,
+				this.datensicherungToolStripMenuItem,
+				this.beendenToolStripMenuItem
+			});
+            this.dateiToolStripMenuItem.Name = "dateiToolStripMenuItem";
+            this.dateiToolStripMenuItem.Text = "&Datei";
+            this.datenbankLadenToolStripMenuItem.Name = "datenbankLadenToolStripMenuItem";
+            this.datenbankLadenToolStripMenuItem.Text = "Datenbank laden...";
+            this.datenbankLadenToolStripMenuItem.Click += new EventHandler(this.datenbankLadenToolStripMenuItem_Click);
+            this.datensicherungToolStripMenuItem.Name = "datensicherungToolStripMenuItem";
+            this.datensicherungToolStripMenuItem.Text = "Datensicherung...";
+            this.datensicherungToolStripMenuItem.Click += new EventHandler(this.datensicherungToolStripMenuItem_Click);
+            this.beendenToolStripMenuItem.Name = "beendenToolStripMenuItem";
+            this.beendenToolStripMenuItem.Text = "&Beenden";
+            this.beendenToolStripMenuItem.Click += new EventHandler(this.beendenToolStripMenuItem_Click);
+            this.bearbeitenToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+			{
+				this.synthesenEingebenToolStripMenuItem,
+				this.suchenToolStripMenuItem,
+				this.tSTB_Suchen,
+				this.synthesenSuchenToolStripMenuItem
+			});
+            this.bearbeitenToolStripMenuItem.Name = "bearbeitenToolStripMenuItem";
+            this.bearbeitenToolStripMenuItem.Text = "&Bearbeiten";
+            this.synthesenEingebenToolStripMenuItem.Name = "synthesenEingebenToolStripMenuItem";
+            this.synthesenEingebenToolStripMenuItem.Text = "Synthesen eingeben...";
+            this.synthesenEingebenToolStripMenuItem.Click += new EventHandler(this.synthesenEingebenToolStripMenuItem_Click);
+            this.suchenToolStripMenuItem.Name = "suchenToolStripMenuItem";
+            this.suchenToolStripMenuItem.Text = "Suchen...";
+            this.suchenToolStripMenuItem.Click += new EventHandler(this.suchenToolStripMenuItem_Click);
+            this.tSTB_Suchen.BackColor = SystemColors.Info;
+            this.tSTB_Suchen.Name = "tSTB_Suchen";
+            this.tSTB_Suchen.TextChanged += new EventHandler(this.tSTB_Suchen_TextChanged);
+            this.synthesenSuchenToolStripMenuItem.Enabled = false;
+            this.synthesenSuchenToolStripMenuItem.Name = "synthesenSuchenToolStripMenuItem";
+            this.synthesenSuchenToolStripMenuItem.Text = "Synthesen suchen";
+            this.synthesenSuchenToolStripMenuItem.Click += new EventHandler(this.synthesenSuchenToolStripMenuItem_Click);
+            this.extrasToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+			{
+				this.einstellungenToolStripMenuItem,
+				this.feedbackToolStripMenuItem
+			});
+            this.extrasToolStripMenuItem.Name = "extrasToolStripMenuItem";
+            this.extrasToolStripMenuItem.Text = "&Extras";
+            this.einstellungenToolStripMenuItem.Name = "einstellungenToolStripMenuItem";
+            this.einstellungenToolStripMenuItem.Text = "Einstellungen...";
+            this.einstellungenToolStripMenuItem.Click += new EventHandler(this.einstellungenToolStripMenuItem_Click);
+            this.feedbackToolStripMenuItem.Name = "feedbackToolStripMenuItem";
+            this.feedbackToolStripMenuItem.Text = "Feedback senden...";
+            this.feedbackToolStripMenuItem.Click += new EventHandler(this.feedbackToolStripMenuItem_Click);
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.AutoGenerateColumns = false;
+            this.dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView1.Columns.AddRange(new DataGridViewColumn[]
+			{
+				this.ChemischerName,
+				this.Halbstruckturformel,
+				this.CASNummer,
+				this.Edukte,
+				this.Datum
+			});
+            this.dataGridView1.DataSource = this.tabMainBindingSource;
+            this.dataGridView1.Dock = DockStyle.Top;
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView1.Size = new Size(800, 250);
+            this.ChemischerName.DataPropertyName = "ChemischerName";
+            this.ChemischerName.HeaderText = "Chemischer Name";
+            this.ChemischerName.Name = "ChemischerName";
+            this.Halbstruckturformel.DataPropertyName = "Halbstruckturformel";
+            this.Halbstruckturformel.HeaderText = "Halbstruckturformel";
+            this.Halbstruckturformel.Name = "Halbstruckturformel";
+            this.CASNummer.DataPropertyName = "CASNummer";
+            this.CASNummer.HeaderText = "CAS-Nummer";
+            this.CASNummer.Name = "CASNummer";
+            this.Edukte.DataPropertyName = "Edukte";
+            this.Edukte.HeaderText = "Edukte";
+            this.Edukte.Name = "Edukte";
+            this.Datum.DataPropertyName = "DateTime";
+            this.Datum.HeaderText = "Datum";
+            this.Datum.Name = "Datum";
+            this.tabMainBindingSource.DataMember = "TabMain";
+            this.tabMainBindingSource.DataSource = this._ChemSignDeu1_0DataSet;
+            this.tabMainBindingSource.PositionChanged += new EventHandler(this.tabMainBindingSource_PositionChanged);
+            this._ChemSignDeu1_0DataSet.DataSetName = "_ChemSignDeu1_0DataSet";
+            this._ChemSignDeu1_0DataSet.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
+            this.tabMainTableAdapter.ClearBeforeFill = true;
+            this._richText.DataBindings.Add(new Binding("Rtf", this.tabMainBindingSource, "Beschreibung", true));
+            this._richText.Dock = DockStyle.Fill;
+            this._richText.Name = "_richText";
+            this._richText.ReadOnly = true;
+            this.statusStrip1.Items.AddRange(new ToolStripItem[]
+			{
+				this.tSPB_Datensaetze,
+				this.tSSL_Datenbank,
+				this.tSSL_Datensaetze,
+				this.tSSL_Uhrzeit,
+				this.tSSL_Datum
+			});
+            this.statusStrip1.Name = "statusStrip1";
+            this.tSPB_Datensaetze.Name = "tSPB_Datensaetze";
+            this.tSPB_Datensaetze.Style = ProgressBarStyle.Continuous;
+            this.tSSL_Datenbank.Name = "tSSL_Datenbank";
+            this.tSSL_Datenbank.Spring = true;
+            this.tSSL_Datenbank.TextAlign = ContentAlignment.MiddleLeft;
+            this.tSSL_Datensaetze.Name = "tSSL_Datensaetze";
+            this.tSSL_Uhrzeit.Name = "tSSL_Uhrzeit";
+            this.tSSL_Datum.Name = "tSSL_Datum";
+            this.timer1.Enabled = true;
+            this.timer1.Interval = 1000;
+            this.timer1.Tick += new EventHandler(this.timer1_Tick);
+            base.AutoScaleDimensions = new SizeF(6F, 13F);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(800, 600);
+            this.Controls.Add(this._richText);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "Form1";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "List of Synthese 1.0";
+            this.Load += new EventHandler(this.Form1_Load);
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            ((ISupportInitialize)this.dataGridView1).EndInit();
+            ((ISupportInitialize)this.tabMainBindingSource).EndInit();
+            ((ISupportInitialize)this._ChemSignDeu1_0DataSet).EndInit();
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+        
+        private void Form1_Load(object sender, EventArgs e) {
+            this._alleStylesLaden(null, null);
+            this._dbNewLoad();
+            this.timer1_Tick(null, null);
+        }
+        
+        public void _dbNewLoad() {
+            try {
+                string datenbank = Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignStart", "Database", ""));
+                if (datenbank == string.Empty) {
+                    this._DatenbankFehler();
+                } else {
+                    this.tabMainTableAdapter.Connection.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + datenbank + ";Jet OLEDB:Database Password=<DB_PASSWORD>";
+                    this.tabMainTableAdapter.Fill(this._ChemSignDeu1_0DataSet.TabMain);
+                    this.tSSL_Datenbank.Text = datenbank;
+                    this.tabMainBindingSource_PositionChanged(null, null);
+                }
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message, "Fehler beim Laden der Datenbank...", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this._DatenbankFehler();
+            }
+        }
+        
+        public void _DatenbankFehler() {
+            this._ChemSignDeu1_0DataSet.TabMain.Clear();
+            this.tSSL_Datenbank.Text = string.Empty;
+            this.tabMainBindingSource_PositionChanged(null, null);
+        }
+        
+        public void _alleStylesLaden(object sender, EventArgs e) {
+            try {
+                TypeConverter convertColor = new ColorConverter();
+                this._styleLaden(this.tSSL_Datenbank, "DataBase");
+                this._styleLaden(this.tSSL_Uhrzeit, "Clock");
+                this._styleLaden(this.tSSL_Datum, "Date");
+                this._styleLaden(this.tSSL_Datensaetze, "DateCurrent");
+                this.tSPB_Datensaetze.Visible = this._einstellung("ProgressBar", "True") != "False";
+                this.statusStrip1.Visible = this._einstellung("StatusBar", "True") != "False";
+                string colorA = this._einstellung("DataGridColorA", "#80FF80");
+                string colorB = this._einstellung("DataGridColorB", "White");
+                this.dataGridView1.RowsDefaultCellStyle.BackColor = (Color)convertColor.ConvertFromString(colorA == string.Empty ? "#80FF80" : colorA);
+                this.dataGridView1.AlternatingRowsDefaultCellStyle.BackColor = (Color)convertColor.ConvertFromString(colorB == string.Empty ? "White" : colorB);
+                this.dataGridView1.DefaultCellStyle.ForeColor = (Color)convertColor.ConvertFromString(this._einstellung("DataGridForeColor", "Black"));
+                string font = this._einstellung("DataGridFont", "");
+                if (font != string.Empty) {
+                    this.dataGridView1.Font = (Font)new FontConverter().ConvertFromString(font);
+                }
+                this.dataGridView1.Visible = this._einstellung("DBVisible", "True") != "False";
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message, "Fehler beim setzen der Einstellungen...", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+        
+        private string _einstellung(string name, string vorgabe) {
+            return Convert.ToString(Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", name, vorgabe));
+        }
+        
+        private void _styleLaden(ToolStripItem anzeige, string name) {
+            anzeige.Visible = this._einstellung(name + "Visible", "True") != "False";
+            anzeige.ForeColor = (Color)new ColorConverter().ConvertFromString(this._einstellung(name + "Color", "Black"));
+            string font = this._einstellung(name + "Font", "");
+            if (font != string.Empty) {
+                anzeige.Font = (Font)new FontConverter().ConvertFromString(font);
+            }
+        }
+        
+        public void _databaseAusblenden(bool sichtbar) {
+            this.dataGridView1.Visible = sichtbar;
+            Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DBVisible", sichtbar);
+        }
+        
+        public void _suchenInRichText(string text, bool grossKlein, bool ganzesWort, bool nachOben) {
+            Form1._suchenInRichText(this._richText, text, grossKlein, ganzesWort, nachOben);
+        }
+        
+        internal static void _suchenInRichText(RichTextBox richText, string text, bool grossKlein, bool ganzesWort, bool nachOben) {
+            RichTextBoxFinds optionen = RichTextBoxFinds.None;
+            if (grossKlein) {
+                optionen |= RichTextBoxFinds.MatchCase;
+            }
+            if (ganzesWort) {
+                optionen |= RichTextBoxFinds.WholeWord;
+            }
+            int gefunden;
+            if (nachOben) {
+                gefunden = richText.Find(text, 0, richText.SelectionStart, optionen | RichTextBoxFinds.Reverse);
+            } else {
+                gefunden = richText.Find(text, richText.SelectionStart + richText.SelectionLength, richText.TextLength, optionen);
+            }
+            if (gefunden < 0) {
+                MessageBox.Show("\"" + text + "\" wurde nicht gefunden.", "Suchen...", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            } else {
+                richText.Select(gefunden, text.Length);
+            }
+        }
+        
+        private void tabMainBindingSource_PositionChanged(object sender, EventArgs e) {
+            checked {
+                this.tSSL_Datensaetze.Text = (this.tabMainBindingSource.Position + 1) + " von " + this.tabMainBindingSource.Count;
+                this.tSPB_Datensaetze.Maximum = this.tabMainBindingSource.Count;
+                this.tSPB_Datensaetze.Value = this.tabMainBindingSource.Position + 1;
+            }
+        }
+        
+        private void timer1_Tick(object sender, EventArgs e) {
+            this.tSSL_Uhrzeit.Text = DateTime.Now.ToString("HH:mm:ss");
+            this.tSSL_Datum.Text = DateTime.Now.ToString("dddd, dd.MM.yyyy");
+        }
+        
+        private void datenbankLadenToolStripMenuItem_Click(object sender, EventArgs e) {
+            try {
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                openFileDialog.Filter = "Microsoft Access Datenbank (*.mdb)|*.mdb";
+                openFileDialog.Title = "Datenbank laden...";
+                if (openFileDialog.ShowDialog(this) == DialogResult.OK) {
+                    Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignStart", "Database", openFileDialog.FileName);
+                    this._dbNewLoad();
+                }
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message, "Fehler beim Laden der Datenbank...", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+        
+        private void datensicherungToolStripMenuItem_Click(object sender, EventArgs e) {
+            new DBSave().ShowDialog(this);
+        }
+        
+        private void beendenToolStripMenuItem_Click(object sender, EventArgs e) {
+            this.Close();
+        }
+        
+        private void synthesenEingebenToolStripMenuItem_Click(object sender, EventArgs e) {
+            CodeEnter codeEnter = new CodeEnter();
+            codeEnter.ShowDialog(this);
+            if (codeEnter._freigabe == 1) {
+                new NewEnter().ShowDialog(this);
+            }
+        }
+        
+        private void suchenToolStripMenuItem_Click(object sender, EventArgs e) {
+            RichSearch richSearch = new RichSearch();
+            richSearch._comeFrom = "ChemSign.cpp";
+            richSearch.Show(this);
+        }
+        
+        private void tSTB_Suchen_TextChanged(object sender, EventArgs e) {
+            this.synthesenSuchenToolStripMenuItem.Enabled = this.tSTB_Suchen.Text != string.Empty;
+        }
+        
+        private void synthesenSuchenToolStripMenuItem_Click(object sender, EventArgs e) {
+            SearchResult searchResult = new SearchResult();
+            foreach (DataRow row in this._ChemSignDeu1_0DataSet.TabMain.Rows) {
+                string felder = row["ChemischerName"] + "\n" + row["Halbstruckturformel"] + "\n" + row["CASNummer"] + "\n" + row["Edukte"];
+                if (felder.IndexOf(this.tSTB_Suchen.Text, StringComparison.CurrentCultureIgnoreCase) >= 0) {
+                    searchResult._trefferAnfuegen(Convert.ToString(row["ChemischerName"]), Convert.ToString(row["Beschreibung"]));
+                }
+            }
+            if (searchResult._richText.TextLength == 0) {
+                searchResult.Dispose();
+                MessageBox.Show("Keine Synthese gefunden", "Synthesen suchen", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            } else {
+                searchResult.Show(this);
+            }
+        }
+        
+        private void einstellungenToolStripMenuItem_Click(object sender, EventArgs e) {
+            new Einstellungen().ShowDialog(this);
+        }
+        
+        private void feedbackToolStripMenuItem_Click(object sender, EventArgs e) {
+            new FeedBack().ShowDialog(this);
+        }
+        
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+            if (disposing) {
+                try {
+                    this.DisposeComponents();
+                    return;
+                } finally {
+                    base.Dispose(true);
+                }
+            }
+            base.Dispose(false);
+        }
+        
+        public RichTextBoxPrintCtrl.RichTextBoxPrintCtrl _richText;
+        
+        private MenuStrip menuStrip1;
+        
+        private ToolStripMenuItem dateiToolStripMenuItem;
+        
+        private ToolStripMenuItem datenbankLadenToolStripMenuItem;
+        
+        private ToolStripMenuItem datensicherungToolStripMenuItem;
+        
+        private ToolStripMenuItem beendenToolStripMenuItem;
+        
+        private ToolStripMenuItem bearbeitenToolStripMenuItem;
+        
+        private ToolStripMenuItem synthesenEingebenToolStripMenuItem;
+        
+        private ToolStripMenuItem suchenToolStripMenuItem;
+        
+        private ToolStripTextBox tSTB_Suchen;
+        
+        private ToolStripMenuItem synthesenSuchenToolStripMenuItem;
+        
+        private ToolStripMenuItem extrasToolStripMenuItem;
+        
+        private ToolStripMenuItem einstellungenToolStripMenuItem;
+        
+        private ToolStripMenuItem feedbackToolStripMenuItem;
+        
+        private DataGridView dataGridView1;
+        
+        private DataGridViewTextBoxColumn ChemischerName;
+        
+        private DataGridViewTextBoxColumn Halbstruckturformel;
+        
+        private DataGridViewTextBoxColumn CASNummer;
+        
+        private DataGridViewTextBoxColumn Edukte;
+        
+        private DataGridViewTextBoxColumn Datum;
+        
+        private BindingSource tabMainBindingSource;
+        
+        private _ChemSignDeu1_0DataSet _ChemSignDeu1_0DataSet;
+        
+        private _ChemSignDeu1_0DataSetTableAdapters.TabMainTableAdapter tabMainTableAdapter;
+        
+        private StatusStrip statusStrip1;
+        
+        private ToolStripProgressBar tSPB_Datensaetze;
+        
+        private ToolStripStatusLabel tSSL_Datenbank;
+        
+        private ToolStripStatusLabel tSSL_Datensaetze;
+        
+        private ToolStripStatusLabel tSSL_Uhrzeit;
+        
+        private ToolStripStatusLabel tSSL_Datum;
+        
+        private Timer timer1;
+        
+        private IContainer components;
+    }
 }
