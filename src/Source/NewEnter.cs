@@ -17,6 +17,8 @@ namespace ChemSign
             InitializeComponent();
             //Am Anfang noch keine änderungen:
             _aendern = false;
+            //Datum so übergeben, wie der DateTimePicker es anzeigt (unter Mono liest er nur dieses Format)
+            dateTimePicker1.DataBindings["Text"].Format += new ConvertEventHandler(dateTimePicker1_Format);
         }
 
         #region Forwards
@@ -239,7 +241,7 @@ namespace ChemSign
             const string _keyNewEnterHeight = (@"NewEnterHeight");
             const string _keyNewEnterWidth = (@"NewEnterWidth");
             const string _keyToolBarStateS = (@"ToolBarNewEnterState");
-            const string _keyMainDataBase = (@"HKEY_CURRENT_USER\ValdeTix\ChemSign\ChemSignStart");
+            const string _keyMainDataBase = (@"HKEY_CURRENT_USER\RB-Minerel\ChemSign\ChemSignStart");
             const string _keyMainDataBaseStr = (@"Database");
             Exception ex = null;
             string datastate, datastate1;
@@ -251,7 +253,7 @@ namespace ChemSign
 
                 datastate1 = (string)Registry.GetValue(_keyNewEnterState, _keyNewEnterStateS, "Normal");
                 datastate = Convert.ToString(Registry.GetValue(_keyMainDataBase, _keyMainDataBaseStr, ""));
-                datastate2 =(string)Registry.GetValue(_keyNewEnterState, _keyToolBarStateS, "");
+                datastate2 =(string)Registry.GetValue(_keyToolBarP, _keyToolBarStateS, null);
 
                 if ((datastate1 == null) && (datastate1 != "Normal"))
                     WindowState = FormWindowState.Maximized;
@@ -489,7 +491,7 @@ namespace ChemSign
                     else
                     {
                         // Bearbeitungsvorgang beenden, um die ausstehenden Änderungen Anzuwenden...
-                        Validate();
+                        ValidateChildren();
                         tabMainBindingSource.EndEdit();
                         tabMainTableAdapter.Update(_ChemSignDeu1_0DataSet.TabMain);
                     }
@@ -560,6 +562,22 @@ namespace ChemSign
             }
         }
 
+
+        /// <summary>
+        /// Stellt den markierten Text hoch, ein zweiter Klick nimmt es zurück
+        /// </summary>
+        private void TSMI_Hochgestellt_Click(object sender, EventArgs e)
+        {
+            richTextBox1.SelectionCharOffset = richTextBox1.SelectionCharOffset > 0 ? 0 : 5;
+        }
+
+        /// <summary>
+        /// Stellt den markierten Text tief, ein zweiter Klick nimmt es zurück
+        /// </summary>
+        private void TSMI_Tiefgestellt_Click(object sender, EventArgs e)
+        {
+            richTextBox1.SelectionCharOffset = richTextBox1.SelectionCharOffset < 0 ? 0 : -5;
+        }
 
         private void allesMarkierenToolStripMenuItem1_Click(object sender, EventArgs e)
         {
@@ -642,7 +660,7 @@ namespace ChemSign
                 _markierenButton();
                    
                 _textboxenEinblenden();
-                tabMainBindingSource.AddNew();
+                tabMainBindingSource.Position = tabMainBindingSource.IndexOf(tabMainBindingSource.AddNew());
             }
             catch (Exception exception)
             {
@@ -870,6 +888,8 @@ namespace ChemSign
         private void toolStripButtonSpeichern_MouseDown(object sender, MouseEventArgs e)
         {
             bool richy = true;
+            // Speichern wird unten ausgegraut, dann löst die Maus kein Click mehr aus: darum hier speichern
+            toolStripButtonSpeichern_Click(sender, e);
             _aendern = false;
             _dbVorwaerts();
             _dbZurueck();
@@ -914,6 +934,11 @@ namespace ChemSign
         private void EdukteTextBox_LocationChanged(object sender, EventArgs e)
         {
             _aendern = false;
+        }
+        private void dateTimePicker1_Format(object sender, ConvertEventArgs e)
+        {
+            if (e.Value is DateTime)
+                e.Value = ((DateTime)e.Value).ToString("D");
         }
         private void dateTimePicker1_LocationChanged(object sender, EventArgs e)
         {
