@@ -27,11 +27,6 @@ namespace ChemSign.Tests
             Registry.CurrentUser.DeleteSubKeyTree("Sell", false);
         }
 
-        private void Hauptfenster()
-        {
-            _form1 = Oberflaeche.Ausfuehren(() => { Form1 f = new Form1(); f.Show(); return f; });
-        }
-
         /// <summary>Bearbeiten -> Synthesen eingeben... und das Kennwort eingeben.</summary>
         private CodeEnter Verifizieren(string eingabe)
         {
@@ -45,7 +40,7 @@ namespace ChemSign.Tests
         private NewEnter Oeffnen()
         {
             Registry.SetValue(Kennwort, KennwortWert, "geheim");
-            Hauptfenster();
+            _form1 = Oberflaeche.Hauptfenster();
             Verifizieren("geheim");
             return Oberflaeche.Fenster<NewEnter>();
         }
@@ -189,7 +184,7 @@ namespace ChemSign.Tests
         {
             Daten.Datenbank(new[] { "Ethanol", "C2H5OH", "64-17-5", "Ethen", Daten.Rtf("a") });
             Registry.SetValue(Kennwort, KennwortWert, "geheim");
-            Hauptfenster();
+            _form1 = Oberflaeche.Hauptfenster();
             Registry.SetValue(Daten.Start, "Database", "");
 
             Verifizieren("geheim");
@@ -207,7 +202,7 @@ namespace ChemSign.Tests
         {
             Daten.Datenbank();
             Registry.SetValue(Kennwort, KennwortWert, "geheim");
-            Hauptfenster();
+            _form1 = Oberflaeche.Hauptfenster();
 
             CodeEnter code = Verifizieren("falsch");
             Assert.Contains("Verifizierung fehlgeschlagen", Oberflaeche.Meldung(DialogResult.OK));
@@ -223,7 +218,7 @@ namespace ChemSign.Tests
         public void Ohne_gespeichertes_Kennwort_wird_jede_Eingabe_abgewiesen()
         {
             Daten.Datenbank();
-            Hauptfenster();
+            _form1 = Oberflaeche.Hauptfenster();
 
             CodeEnter code = Verifizieren("irgendwas");
             Assert.Contains("Verifizierung fehlgeschlagen", Oberflaeche.Meldung(DialogResult.OK));

@@ -23,7 +23,7 @@ namespace ChemSign.Tests
 
         private T Oeffnen<T>(string menue) where T : Form
         {
-            _form1 = Oberflaeche.Ausfuehren(() => { Form1 f = new Form1(); f.Show(); return f; });
+            _form1 = Oberflaeche.Hauptfenster();
             Oberflaeche.Klicken(_form1, menue);
             return Oberflaeche.Fenster<T>();
         }
@@ -80,12 +80,21 @@ namespace ChemSign.Tests
         }
 
         [Fact]
-        public void Erstes_Schliessen_ohne_Aenderung_zeigt_keinen_Fehler()
+        public void Vorschau_zeigt_die_Uhrzeit_und_erstes_Schliessen_keinen_Fehler()
         {
             Daten.Datenbank();
-            Oeffnen<Einstellungen>("einstellungenToolStripMenuItem");
+            Einstellungen einstellungen = Oeffnen<Einstellungen>("einstellungenToolStripMenuItem");
 
-            Oberflaeche.Klicken(Oberflaeche.Fenster<Einstellungen>(), "bnt_Abbrechen");
+            // die Vorschau zeigt Uhrzeit und Datum, sobald der Zeitgeber läuft
+            Label uhr = Oberflaeche.Feld<Label>(einstellungen, "l_BspUhr");
+            Oberflaeche.Warten(() => uhr.Text != "12:11:11" ? uhr.Text : null);
+            Oberflaeche.Ausfuehren(() =>
+            {
+                Assert.Matches(@"^\d\d:\d\d:\d\d$", uhr.Text);
+                Assert.Equal(DateTime.Now.ToString("dddd, dd.MM.yyyy"), Oberflaeche.Feld<Label>(einstellungen, "l_BspDatum").Text);
+            });
+
+            Oberflaeche.Klicken(einstellungen, "bnt_Abbrechen");
             Oberflaeche.WartenBisZu<Einstellungen>();
             Assert.False(Oberflaeche.MeldungOffen());
         }

@@ -26,6 +26,8 @@ namespace ChemSign.Tests
             Oberflaeche.SchliessenAlle();
             if (_server != null && !_server.HasExited)
                 _server.Kill();
+            if (Directory.Exists(_postfach))
+                Directory.Delete(_postfach, true);
         }
 
         /// <summary>Startet den SMTP-Stellvertreter (aiosmtpd) auf 127.0.0.1:25, auf den mail.example zeigt.</summary>
@@ -42,7 +44,7 @@ namespace ChemSign.Tests
 
         private FeedBack Ausfuellen()
         {
-            Form1 form1 = Oberflaeche.Ausfuehren(() => { Form1 f = new Form1(); f.Show(); return f; });
+            Form1 form1 = Oberflaeche.Hauptfenster();
             Oberflaeche.Klicken(form1, "feedbackToolStripMenuItem");
             FeedBack feedback = Oberflaeche.Fenster<FeedBack>();
             Oberflaeche.Ausfuehren(() =>

@@ -16,23 +16,13 @@ namespace ChemSign.Tests
             Oberflaeche.SchliessenAlle();
         }
 
-        private static Form1 Oeffnen()
-        {
-            return Oberflaeche.Ausfuehren(() =>
-            {
-                Form1 form1 = new Form1();
-                form1.Show();
-                return form1;
-            });
-        }
-
         [Fact]
         public void Start_zeigt_Synthesen_Pfad_und_Anzahl()
         {
             string datei = Daten.Datenbank(
                 new[] { "Ethanol", "C2H5OH", "64-17-5", "Ethen", Daten.Rtf("Hydratisierung") },
                 new[] { "Methanol", "CH3OH", "67-56-1", "CO", Daten.Rtf("Synthesegas") });
-            Form1 form1 = Oeffnen();
+            Form1 form1 = Oberflaeche.Hauptfenster();
 
             Oberflaeche.Ausfuehren(() =>
             {
@@ -42,6 +32,7 @@ namespace ChemSign.Tests
                 Assert.Equal(datei, Oberflaeche.Feld<ToolStripStatusLabel>(form1, "tSSL_Datenbank").Text);
                 Assert.Equal("1 von 2", Oberflaeche.Feld<ToolStripStatusLabel>(form1, "tSSL_Datensaetze").Text);
                 Assert.Contains("Hydratisierung", form1._richText.Text);
+                Assert.Equal(DateTime.Now.ToString("dddd, dd.MM.yyyy"), Oberflaeche.Feld<ToolStripStatusLabel>(form1, "tSSL_Datum").Text);
             });
         }
     }

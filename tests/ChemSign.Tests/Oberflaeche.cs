@@ -67,6 +67,17 @@ namespace ChemSign.Tests
                 Application.OpenForms.Cast<Form>().Select(f => f.Text + (f.GetType().Name == "MessageBoxForm" ? " " + Feld<string>(f, "msgbox_text") : "")))));
         }
 
+        /// <summary>Öffnet das Hauptfenster, wie Program.Main es startet.</summary>
+        public static Form1 Hauptfenster()
+        {
+            return Ausfuehren(() =>
+            {
+                Form1 form1 = new Form1();
+                form1.Show();
+                return form1;
+            });
+        }
+
         public static T Fenster<T>() where T : Form
         {
             return Warten(() => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible));

@@ -41,7 +41,8 @@ namespace ChemSign.Tests
         public void Suchen_im_Hauptfenster_beachtet_die_Optionen()
         {
             Daten.Datenbank(new[] { "Ethanol", "C2H5OH", "64-17-5", "Ethen", Daten.Rtf("Ethanol ethanol Ethanolat Ethanol") });
-            Form1 form1 = Oberflaeche.Ausfuehren(() => { Form1 f = new Form1(); f.Show(); f._richText.Select(0, 0); return f; });
+            Form1 form1 = Oberflaeche.Hauptfenster();
+            Oberflaeche.Ausfuehren(() => form1._richText.Select(0, 0));
             RichSearch suche = SucheOeffnen(form1);
 
             Assert.Equal(0, Weitersuchen(suche, form1._richText, "ethanol", false, false, false));
@@ -60,7 +61,7 @@ namespace ChemSign.Tests
                 new[] { "Ethanol", "C2H5OH", "64-17-5", "Ethen", Daten.Rtf("Hydratisierung") },
                 new[] { "Propan", "C3H8", "74-98-6", "Propen", Daten.Rtf("Hydrierung") },
                 new[] { "Methanol", "CH3OH", "67-56-1", "CO", Daten.Rtf("Synthesegas") });
-            Form1 form1 = Oberflaeche.Ausfuehren(() => { Form1 f = new Form1(); f.Show(); return f; });
+            Form1 form1 = Oberflaeche.Hauptfenster();
 
             Oberflaeche.Ausfuehren(() => Oberflaeche.Feld<ToolStripTextBox>(form1, "tSTB_Suchen").Text = "ANOL");
             Oberflaeche.Klicken(form1, "synthesenSuchenToolStripMenuItem");
