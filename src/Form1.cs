@@ -595,6 +595,9 @@ namespace ChemSign {
             this._ChemSignDeu1_0DataSet.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.tabMainTableAdapter.ClearBeforeFill = true;
             this._richText.DataBindings.Add(new Binding("Rtf", this.tabMainBindingSource, "Beschreibung", true));
+            // Mono übernimmt formattingEnabled nicht aus dem Konstruktor, ohne es meldet die Bindung kein BindingComplete
+            this._richText.DataBindings["Rtf"].FormattingEnabled = true;
+            this._richText.DataBindings["Rtf"].BindingComplete += new BindingCompleteEventHandler(this._richText_BindingComplete);
             this._richText.Dock = DockStyle.Fill;
             this._richText.Name = "_richText";
             this._richText.ReadOnly = true;
@@ -742,6 +745,12 @@ namespace ChemSign {
                 this.tSSL_Datensaetze.Text = (this.tabMainBindingSource.Position + 1) + " von " + this.tabMainBindingSource.Count;
                 this.tSPB_Datensaetze.Maximum = this.tabMainBindingSource.Count;
                 this.tSPB_Datensaetze.Value = this.tabMainBindingSource.Position + 1;
+            }
+        }
+        
+        private void _richText_BindingComplete(object sender, BindingCompleteEventArgs e) {
+            if (e.BindingCompleteContext == BindingCompleteContext.ControlUpdate) {
+                this._richText.Select(0, 0);
             }
         }
         

@@ -63,6 +63,7 @@ namespace ChemSign {
             RichTextBox rtf = new RichTextBox();
             rtf.Rtf = beschreibung;
             this._richText.AppendText(chemischerName + "\n" + rtf.Text + "\n");
+            this._richText.Select(0, 0);
             rtf.Dispose();
         }
         

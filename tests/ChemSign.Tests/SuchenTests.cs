@@ -40,15 +40,20 @@ namespace ChemSign.Tests
         [Fact]
         public void Suchen_im_Hauptfenster_beachtet_die_Optionen()
         {
-            Daten.Datenbank(new[] { "Ethanol", "C2H5OH", "64-17-5", "Ethen", Daten.Rtf("Ethanol ethanol Ethanolat Ethanol") });
+            Daten.Datenbank(
+                new[] { "Ethanol", "C2H5OH", "64-17-5", "Ethen", Daten.Rtf("Ethanol ethanol Ethanolat Ethanol") },
+                new[] { "Methanol", "CH3OH", "67-56-1", "CO", Daten.Rtf("Methanol aus Synthesegas") });
             Form1 form1 = Oberflaeche.Hauptfenster();
-            Oberflaeche.Ausfuehren(() => form1._richText.Select(0, 0));
             RichSearch suche = SucheOeffnen(form1);
 
             Assert.Equal(0, Weitersuchen(suche, form1._richText, "ethanol", false, false, false));
             Assert.Equal(8, Weitersuchen(suche, form1._richText, "ethanol", true, false, false));
             Assert.Equal(26, Weitersuchen(suche, form1._richText, "ethanol", false, true, false));
             Assert.Equal(8, Weitersuchen(suche, form1._richText, "ethanol", false, true, true));
+
+            // nach dem Wechsel der Zeile beginnt die Suche wieder am Anfang
+            Oberflaeche.Ausfuehren(() => { DataGridView tabelle = Oberflaeche.Feld<DataGridView>(form1, "dataGridView1"); tabelle.CurrentCell = tabelle[0, 1]; });
+            Assert.Equal(0, Weitersuchen(suche, form1._richText, "methanol", false, false, false));
 
             Weitersuchen(suche, form1._richText, "Propanol", false, false, false);
             Assert.Contains("\"Propanol\" wurde nicht gefunden.", Oberflaeche.Meldung(DialogResult.OK));
@@ -71,7 +76,6 @@ namespace ChemSign.Tests
             Assert.Contains("Methanol\nSynthesegas", text);
             Assert.DoesNotContain("Propan", text);
 
-            Oberflaeche.Ausfuehren(() => ergebnis._richText.Select(0, 0));
             RichSearch suche = SucheOeffnen(ergebnis);
             Assert.Equal(text.IndexOf("Synthesegas"), Weitersuchen(suche, ergebnis._richText, "synthesegas", false, false, false));
 
