@@ -362,6 +362,7 @@ namespace ChemSign
 				_radioButton[i].Text = a.ToString();
 				_radioButton[i].Location = new System.Drawing.Point(x, 19);
 				_radioButton[i].AutoSize = true;
+				_radioButton[i].Size = _radioButton[i].PreferredSize;
 				gB_Noten.Controls.Add(_radioButton[i]);
 				x += 38;
 			}

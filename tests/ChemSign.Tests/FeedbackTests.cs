@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
@@ -82,6 +83,19 @@ namespace ChemSign.Tests
             Assert.Contains("Auswahltext: Datensicherung", mail);
             Assert.Contains("Die Suche ist schnell.", mail);
             Assert.Contains("Schulnote: 2", mail);
+        }
+
+        [Fact]
+        public void Die_sechs_Noten_stehen_nebeneinander()
+        {
+            FeedBack feedback = Ausfuellen();
+
+            GroupBox noten = Oberflaeche.Feld<GroupBox>(feedback, "gB_Noten");
+            Rectangle[] knoepfe = Oberflaeche.Ausfuehren(() => noten.Controls.OfType<RadioButton>().Select(r => r.Bounds).ToArray());
+            Assert.Equal(6, knoepfe.Length);
+            for (int i = 1; i < knoepfe.Length; i++)
+                Assert.True(knoepfe[i - 1].Right <= knoepfe[i].Left, "Note " + i + " verdeckt Note " + (i + 1));
+            Assert.True(knoepfe[5].Right <= Oberflaeche.Ausfuehren(() => noten.ClientSize.Width));
         }
 
         [Fact]
