@@ -19,6 +19,10 @@ namespace ChemSign
             _aendern = false;
             //Datum so übergeben, wie der DateTimePicker es anzeigt (unter Mono liest er nur dieses Format)
             dateTimePicker1.DataBindings["Text"].Format += new ConvertEventHandler(dateTimePicker1_Format);
+            //Unter Mono ordnet das obere ToolStripPanel die Leisten nach TabIndex in Zeilen und wächst nicht mit ihnen:
+            //das Menü zuerst, wie im Entwurf, und Platz bis unter die letzte Leiste
+            menuStrip1.TabIndex = 0;
+            toolStripContainer1.TopToolStripPanel.MinimumSize = new Size(0, toolStrip2.Bottom);
         }
 
         #region Forwards
@@ -888,6 +892,9 @@ namespace ChemSign
         private void toolStripButtonSpeichern_MouseDown(object sender, MouseEventArgs e)
         {
             bool richy = true;
+            //Menü schließen und Eintrag sperren: während einer Meldung löst Mono sonst noch den Klick auf den Menüeintrag aus
+            dateiToolStripMenuItem.HideDropDown();
+            speichernToolStripMenuItem.Enabled = false;
             // Speichern wird unten ausgegraut, dann löst die Maus kein Click mehr aus: darum hier speichern
             toolStripButtonSpeichern_Click(sender, e);
             _aendern = false;
@@ -909,10 +916,13 @@ namespace ChemSign
         }
         private void toolStripButton_Datensatz_Loeschen_MouseDown(object sender, MouseEventArgs e)
         {
+            dateiToolStripMenuItem.HideDropDown();
+            datensatzloeschenToolStripMenuItem.Enabled = false;
             DialogResult result = MessageBox.Show(this,
                 "Möchten Sie die Datei wirklich löschen?",
                 "Master of Synthese 1.0", MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                  MessageBoxDefaultButton.Button2);
+            datensatzloeschenToolStripMenuItem.Enabled = true;
             if (result == DialogResult.Yes)
             {
                 toolStripButton_Datensatz_Loeschen_Click(sender, e);

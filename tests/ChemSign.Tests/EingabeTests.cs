@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -109,6 +110,40 @@ namespace ChemSign.Tests
         }
 
         [Fact]
+        public void Menue_und_Leisten_stehen_sichtbar_ueber_den_Feldern()
+        {
+            Daten.Datenbank();
+            NewEnter eingabe = Oeffnen();
+
+            Oberflaeche.Ausfuehren(() =>
+            {
+                int felder = Oberflaeche.Feld<ToolStripContainer>(eingabe, "toolStripContainer1").ContentPanel.Top;
+                Rectangle[] leisten = new[] { "menuStrip1", "toolStrip1", "toolStrip2" }.Select(n => Oberflaeche.Feld<Control>(eingabe, n).Bounds).ToArray();
+                foreach (Rectangle leiste in leisten)
+                    Assert.True(leiste.Bottom <= felder, leiste + " reicht unter den Beginn der Felder (" + felder + ")");
+                Assert.False(leisten[0].IntersectsWith(leisten[1]) || leisten[0].IntersectsWith(leisten[2]) || leisten[1].IntersectsWith(leisten[2]));
+            });
+        }
+
+        [Fact]
+        public void Loeschen_ueber_das_Menue_erst_nach_Ja()
+        {
+            string datei = Daten.Datenbank(
+                new[] { "Ethanol", "C2H5OH", "64-17-5", "Ethen", Daten.Rtf("a") },
+                new[] { "Methanol", "CH3OH", "67-56-1", "CO", Daten.Rtf("b") },
+                new[] { "Propan", "C3H8", "74-98-6", "Propen", Daten.Rtf("c") });
+            NewEnter eingabe = Oeffnen();
+
+            Oberflaeche.Menue(eingabe, "dateiToolStripMenuItem", "datensatzloeschenToolStripMenuItem");
+            Assert.Contains("Möchten Sie die Datei wirklich löschen?", Oberflaeche.Meldung(DialogResult.No));
+            Assert.Equal(new[] { "Ethanol", "Methanol", "Propan" }, Namen(datei));
+
+            Oberflaeche.Menue(eingabe, "dateiToolStripMenuItem", "datensatzloeschenToolStripMenuItem");
+            Oberflaeche.Meldung(DialogResult.Yes);
+            Assert.Equal(new[] { "Methanol", "Propan" }, Namen(datei));
+        }
+
+        [Fact]
         public void Blaettern_sperrt_die_Knoepfe_am_Anfang_und_am_Ende()
         {
             Daten.Datenbank(
@@ -135,8 +170,11 @@ namespace ChemSign.Tests
             NewEnter eingabe = Oeffnen();
 
             Neu(eingabe, "", "Nur eine Beschreibung");
-            Oberflaeche.Mausklick(eingabe, "toolStripButtonSpeichern");
+            Oberflaeche.Menue(eingabe, "dateiToolStripMenuItem", "speichernToolStripMenuItem");
             Assert.Contains("Sie müssen erst den Chemischen Namen eintragen", Oberflaeche.Meldung(DialogResult.OK));
+            // der Fehler erscheint genau einmal
+            Thread.Sleep(500);
+            Assert.False(Oberflaeche.MeldungOffen());
             Assert.Empty(Zeilen(datei));
         }
 

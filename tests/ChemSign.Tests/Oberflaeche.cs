@@ -144,6 +144,26 @@ namespace ChemSign.Tests
             Klicken(objekt, name);
         }
 
+        /// <summary>Ein echter Mausklick (xdotool) auf die Mitte eines Elements der Menü- oder Werkzeugleiste, wie der Benutzer ihn macht.</summary>
+        public static void EchterKlick(object objekt, string name)
+        {
+            ToolStripItem element = Feld<ToolStripItem>(objekt, name);
+            System.Drawing.Point mitte = Ausfuehren(() => element.Owner.PointToScreen(new System.Drawing.Point(
+                element.Bounds.X + element.Bounds.Width / 2, element.Bounds.Y + element.Bounds.Height / 2)));
+            using (Process xdotool = Process.Start(new ProcessStartInfo("xdotool",
+                "mousemove 0 0 sleep 0.1 mousemove " + mitte.X + " " + mitte.Y + " sleep 0.1 click 1") { UseShellExecute = false }))
+                xdotool.WaitForExit();
+        }
+
+        /// <summary>Öffnet ein Menü der Menüleiste und wählt darin einen Eintrag, beides mit der Maus.</summary>
+        public static void Menue(object fenster, string menue, string eintrag)
+        {
+            EchterKlick(fenster, menue);
+            ToolStripMenuItem offen = Feld<ToolStripMenuItem>(fenster, menue);
+            Warten(() => offen.DropDown.Visible ? offen : null);
+            EchterKlick(fenster, eintrag);
+        }
+
         /// <summary>Schließt alle Fenster von oben nach unten; Rückfragen werden mit Nein beantwortet.</summary>
         public static void SchliessenAlle()
         {
