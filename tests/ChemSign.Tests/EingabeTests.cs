@@ -79,12 +79,6 @@ namespace ChemSign.Tests
             return Oberflaeche.Ausfuehren(() => Oberflaeche.Feld<ToolStripItem>(eingabe, name).Enabled);
         }
 
-        /// <summary>Unter Mono kehrt MessageBox.Show mitunter erst nach der beantworteten Meldung zurück: wartet, bis der Handler den gesperrten Eintrag wieder freigibt.</summary>
-        private static void WartenBisFrei(NewEnter eingabe, string name)
-        {
-            Oberflaeche.Warten(() => Oberflaeche.Feld<ToolStripItem>(eingabe, name).Enabled ? "frei" : null);
-        }
-
         [Fact]
         public void Eingeben_aendern_und_loeschen_schreibt_die_Datei()
         {
@@ -142,12 +136,10 @@ namespace ChemSign.Tests
 
             Oberflaeche.Menue(eingabe, "dateiToolStripMenuItem", "datensatzloeschenToolStripMenuItem");
             Assert.Contains("Möchten Sie die Datei wirklich löschen?", Oberflaeche.Meldung(DialogResult.No));
-            WartenBisFrei(eingabe, "datensatzloeschenToolStripMenuItem");
             Assert.Equal(new[] { "Ethanol", "Methanol", "Propan" }, Namen(datei));
 
             Oberflaeche.Menue(eingabe, "dateiToolStripMenuItem", "datensatzloeschenToolStripMenuItem");
             Oberflaeche.Meldung(DialogResult.Yes);
-            WartenBisFrei(eingabe, "datensatzloeschenToolStripMenuItem");
             Assert.Equal(new[] { "Methanol", "Propan" }, Namen(datei));
         }
 

@@ -93,7 +93,7 @@ namespace ChemSign.Tests
             Warten(() => Offen<T>() ? null : "zu");
         }
 
-        /// <summary>Wartet auf ein Meldungsfenster, beantwortet es und gibt Titel und Text zurück.</summary>
+        /// <summary>Wartet auf ein Meldungsfenster, beantwortet es und gibt Titel und Text zurück, sobald MessageBox.Show die Antwort ans Programm zurückgegeben hat.</summary>
         public static string Meldung(DialogResult antwort)
         {
             Form box = Warten(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm"));
@@ -102,7 +102,8 @@ namespace ChemSign.Tests
                 box.DialogResult = antwort;
                 return box.Text + ": " + Feld<string>(box, "msgbox_text");
             });
-            Ausfuehren(() => { });
+            // Unter Mono arbeitet ShowDialog beim Verstecken der Meldung weitere Nachrichten ab und zerstört ihr Handle erst unmittelbar vor der Rückkehr
+            Warten(() => box.IsHandleCreated ? null : "zurück");
             return text;
         }
 
