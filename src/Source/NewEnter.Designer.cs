@@ -216,7 +216,7 @@ namespace ChemSign
             this.ausschneidenToolStripMenuItem1.Enabled = false;
             this.ausschneidenToolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("ausschneidenToolStripMenuItem1.Image")));
             this.ausschneidenToolStripMenuItem1.Name = "ausschneidenToolStripMenuItem1";
-            this.ausschneidenToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A)));
+            this.ausschneidenToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
             this.ausschneidenToolStripMenuItem1.Size = new System.Drawing.Size(193, 22);
             this.ausschneidenToolStripMenuItem1.Text = "&Ausschneiden";
             this.ausschneidenToolStripMenuItem1.Click += new System.EventHandler(this.toolStripButtonAusschneiden_Click);

@@ -259,7 +259,7 @@ namespace ChemSign
                 datastate = Convert.ToString(Registry.GetValue(_keyMainDataBase, _keyMainDataBaseStr, ""));
                 datastate2 =(string)Registry.GetValue(_keyToolBarP, _keyToolBarStateS, null);
 
-                if ((datastate1 == null) && (datastate1 != "Normal"))
+                if ((datastate1 != null) && (datastate1 != "Normal"))
                     WindowState = FormWindowState.Maximized;
                 else
                 {
@@ -333,10 +333,10 @@ namespace ChemSign
             const string _keyToolBarStateS = (@"ToolBarNewEnterState");
 
             Registry.SetValue(_keyNewEnterState, _keyNewEnterStateS, WindowState);
-            Registry.SetValue(_keyNewEnterState, _keyNewEnterHeight, Height);
-            Registry.SetValue(_keyNewEnterState, _keyNewEnterWidth, Width);
-            Registry.SetValue(_keyNewEnterState, _keyNewEnterLeft, Left);
-            Registry.SetValue(_keyNewEnterState, _keyNewEnterTop, Top);
+            Registry.SetValue(_keyNewEnterState, _keyNewEnterHeight, RestoreBounds.Height);
+            Registry.SetValue(_keyNewEnterState, _keyNewEnterWidth, RestoreBounds.Width);
+            Registry.SetValue(_keyNewEnterState, _keyNewEnterLeft, RestoreBounds.Left);
+            Registry.SetValue(_keyNewEnterState, _keyNewEnterTop, RestoreBounds.Top);
             if (EdukteTextBox.ReadOnly == richbool)
             {
                 _aendern = false;
@@ -376,6 +376,13 @@ namespace ChemSign
                 else if (result == DialogResult.Yes)
                 {
                     toolStripButtonSpeichern_Click(sender, e);
+                    ((Form1)Owner)._dbNewLoad();
+                    //Ohne chemischen Namen wurde nicht gespeichert: das Fenster bleibt offen, die Änderungen bleiben.
+                    if (ChemischerNameTextBox.Text == string.Empty)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
                 }
                 else if (result == DialogResult.Cancel)
                 {
@@ -412,9 +419,10 @@ namespace ChemSign
         /// </summary>
         private void toolStripButton_Fett_Click(object sender, EventArgs e)
         {
-            //Halte aktuellen Stil und hefte Fettstil auf...
-            richTextBox1.SelectionFont = new Font(richTextBox1.SelectionFont, richTextBox1.SelectionFont.Style
-                ^ FontStyle.Bold);
+            //Halte aktuellen Stil und hefte Fettstil auf (bei gemischter Schrift gibt es keinen)...
+            if (richTextBox1.SelectionFont != null)
+                richTextBox1.SelectionFont = new Font(richTextBox1.SelectionFont, richTextBox1.SelectionFont.Style
+                    ^ FontStyle.Bold);
         }
 
         /// <summary>
@@ -422,10 +430,11 @@ namespace ChemSign
         /// </summary>
         private void toolStripButton_Kursiv_Click(object sender, EventArgs e)
         {
-            //Halte aktuellen Stil und hefte Kursivstil auf...
-            richTextBox1.SelectionFont = new Font(richTextBox1.SelectionFont,
-            richTextBox1.SelectionFont.Style
-            ^ FontStyle.Italic);
+            //Halte aktuellen Stil und hefte Kursivstil auf (bei gemischter Schrift gibt es keinen)...
+            if (richTextBox1.SelectionFont != null)
+                richTextBox1.SelectionFont = new Font(richTextBox1.SelectionFont,
+                richTextBox1.SelectionFont.Style
+                ^ FontStyle.Italic);
         }
 
         /// <summary>
@@ -434,9 +443,10 @@ namespace ChemSign
         private void toolStripButton_Unterstrichen_Click
             (object sender, EventArgs e)
         {
-            //Halte aktuellen Stil und hefte Unterstrichenstil auf...
-            richTextBox1.SelectionFont = new Font(richTextBox1.SelectionFont,
-                richTextBox1.SelectionFont.Style ^ FontStyle.Underline);
+            //Halte aktuellen Stil und hefte Unterstrichenstil auf (bei gemischter Schrift gibt es keinen)...
+            if (richTextBox1.SelectionFont != null)
+                richTextBox1.SelectionFont = new Font(richTextBox1.SelectionFont,
+                    richTextBox1.SelectionFont.Style ^ FontStyle.Underline);
         }
 
         /// <summary>
@@ -460,6 +470,7 @@ namespace ChemSign
         {
             //markierter Text mittig ausrichten
             richTextBox1.SelectionAlignment = HorizontalAlignment.Center;
+            ausrichtung();
         }
 
         /// <summary>
@@ -469,6 +480,7 @@ namespace ChemSign
         {
             //markierter Text rechtsbündig ausrichten
             richTextBox1.SelectionAlignment = HorizontalAlignment.Right;
+            ausrichtung();
         }
         /// <summary>
         /// Kopiert den markierten Text in die Zwischenablage
@@ -824,7 +836,7 @@ namespace ChemSign
             {
                 _aendern = false;
             }
-            else if (ChemischerNameTextBox.Focus() == richbool)
+            else if (ChemischerNameTextBox.Focused == richbool)
             {
                 _aendern = true;
                 toolStripButtonSpeichern.Enabled = true;
@@ -849,7 +861,7 @@ namespace ChemSign
             {
                 _aendern = false;
             }
-            else if (HalbstruckturformelTextBox.Focus() == richbool)
+            else if (HalbstruckturformelTextBox.Focused == richbool)
             {
                 _aendern = true;
                 toolStripButtonSpeichern.Enabled = true;
@@ -865,7 +877,7 @@ namespace ChemSign
             {
                 _aendern = false;
             }
-            else if (CASNummerTextBox.Focus() == richbool)
+            else if (CASNummerTextBox.Focused == richbool)
             {
                 _aendern = true;
                 toolStripButtonSpeichern.Enabled = true;
@@ -881,7 +893,7 @@ namespace ChemSign
             {
                 _aendern = false;
             }
-            else if (EdukteTextBox.Focus() == richbool)
+            else if (EdukteTextBox.Focused == richbool)
             {
                 _aendern = true;
                 toolStripButtonSpeichern.Enabled = true;
@@ -897,6 +909,12 @@ namespace ChemSign
             speichernToolStripMenuItem.Enabled = false;
             // Speichern wird unten ausgegraut, dann löst die Maus kein Click mehr aus: darum hier speichern
             toolStripButtonSpeichern_Click(sender, e);
+            //Ohne chemischen Namen wurde nicht gespeichert: die Eingabe bleibt offen und gilt weiter als geändert
+            if (ChemischerNameTextBox.Text == string.Empty)
+            {
+                toolStripButtonSpeichern.Enabled = false;
+                return;
+            }
             _aendern = false;
             _dbVorwaerts();
             _dbZurueck();

@@ -176,6 +176,31 @@ namespace ChemSign.Tests
             Thread.Sleep(500);
             Assert.False(Oberflaeche.MeldungOffen());
             Assert.Empty(Zeilen(datei));
+
+            // die Eingabe gilt weiter als geändert
+            Oberflaeche.Klicken(eingabe, "beendenToolStripMenuItem");
+            Assert.Contains("Möchten Sie die Datei speichern?", Oberflaeche.Meldung(DialogResult.No));
+            Oberflaeche.WartenBisZu<NewEnter>();
+        }
+
+        [Fact]
+        public void Schliessen_mit_Ja_speichert_erst_mit_chemischem_Namen()
+        {
+            string datei = Daten.Datenbank();
+            NewEnter eingabe = Oeffnen();
+            Neu(eingabe, "", "Hydratisierung");
+
+            Oberflaeche.Klicken(eingabe, "beendenToolStripMenuItem");
+            Oberflaeche.Meldung(DialogResult.Yes);
+            Assert.Contains("Sie müssen erst den Chemischen Namen eintragen", Oberflaeche.Meldung(DialogResult.OK));
+            Assert.True(Oberflaeche.Offen<NewEnter>());
+
+            Ausfuellen(eingabe, "Ethanol", "Hydratisierung");
+            Oberflaeche.Klicken(eingabe, "beendenToolStripMenuItem");
+            Oberflaeche.Meldung(DialogResult.Yes);
+            Oberflaeche.WartenBisZu<NewEnter>();
+            Assert.Equal(new[] { "Ethanol" }, Namen(datei));
+            Assert.Equal(1, Oberflaeche.Ausfuehren(() => Oberflaeche.Feld<DataGridView>(_form1, "dataGridView1").Rows.Count));
         }
 
         [Fact]
@@ -192,6 +217,13 @@ namespace ChemSign.Tests
             Oberflaeche.Mausklick(eingabe, "toolStripButton_Fett");
             Assert.False(Oberflaeche.Ausfuehren(() => text.SelectionFont.Bold));
             Oberflaeche.Mausklick(eingabe, "toolStripButton_Fett");
+
+            // eine Markierung über normale und fette Schrift hat keine SelectionFont: Fett ändert dann nichts
+            Oberflaeche.Ausfuehren(() => text.Select(8, 8));
+            Oberflaeche.EchterKlick(eingabe, "toolStripButton_Fett");
+            Thread.Sleep(1000);
+            Assert.True(Oberflaeche.Offen<Form1>());
+            Assert.False(Oberflaeche.MeldungOffen());
 
             Oberflaeche.Mausklick(eingabe, "toolStripButtonSpeichern");
             string rtf = Convert.ToString(Zeilen(datei)[0]["Beschreibung"]);
