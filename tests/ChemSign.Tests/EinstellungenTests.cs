@@ -140,6 +140,26 @@ namespace ChemSign.Tests
         }
 
         [Fact]
+        public void Fehlgeschlagene_Sicherung_gibt_die_Datenbank_frei_und_laesst_sich_wiederholen()
+        {
+            string datei = Daten.Datenbank(new[] { "Ethanol", "C2H5OH", "64-17-5", "Ethen", Daten.Rtf("a") });
+            DBSave sicherung = Oeffnen<DBSave>("datensicherungToolStripMenuItem");
+            Label ziel = Oberflaeche.Feld<Label>(sicherung, "labl_Sicherung");
+            string richtig = Oberflaeche.Ausfuehren(() => ziel.Text);
+
+            // der Zielordner fehlt
+            Oberflaeche.Ausfuehren(() => ziel.Text = Path.Combine(Path.GetDirectoryName(datei), "fehlt", "RBCS.zip"));
+            Oberflaeche.Klicken(sicherung, "bnt_Datensicherung");
+            Oberflaeche.Meldung(DialogResult.Yes);
+            Assert.Contains("Beim Öffnen der Datei ist ein Fehler aufgetreten...", Oberflaeche.Meldung(DialogResult.OK));
+            using (File.Open(datei, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+
+            Oberflaeche.Ausfuehren(() => ziel.Text = richtig);
+            Sichern(sicherung);
+            Assert.True(File.Exists(richtig));
+        }
+
+        [Fact]
         public void Ohne_Datenbank_meldet_die_Sicherung_einen_Fehler()
         {
             DBSave sicherung = Oeffnen<DBSave>("datensicherungToolStripMenuItem");

@@ -159,6 +159,10 @@ namespace ChemSign
                 }
             catch (Exception ex)
                 {
+                // Dateien freigeben, damit die Datenbank nicht gesperrt bleibt
+                _strm1?.Close();
+                _strm2?.Close();
+
                 MessageBox.Show((ex.InnerException ?? ex).Message, "Beim Öffnen der Datei ist ein Fehler aufgetreten...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
@@ -218,6 +222,9 @@ namespace ChemSign
                     // Button steuern
                     this.bnt_Abbrechen.Enabled = true;
                     this.bnt_Datensicherung.Enabled = false;
+
+                    // Ein Thread läuft nur einmal: für jede Datensicherung einen neuen erstellen
+                    _newThread = new Thread(new ThreadStart(DoWork));
 
                     // Prio des Threads setzen
                     _newThread.Priority = System.Threading.ThreadPriority.Normal;
@@ -306,6 +313,10 @@ namespace ChemSign
             {
             bool b = true;
             string a = labl_Sicherung.Text;
+
+            // Ohne Dateinamen (keine Datenbank geladen) gibt es keine Endung zu tauschen
+            if (a == string.Empty)
+                return;
 
             a = a.Remove(a.Length - 4, 4);
 
