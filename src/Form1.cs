@@ -768,6 +768,7 @@ namespace ChemSign {
                     Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignStart", "Database", openFileDialog.FileName);
                     this._dbNewLoad();
                 }
+                openFileDialog.Dispose();
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message, "Fehler beim Laden der Datenbank...", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -785,8 +786,11 @@ namespace ChemSign {
             CodeEnter codeEnter = new CodeEnter();
             codeEnter.ShowDialog(this);
             if (codeEnter._freigabe == 1) {
-                new NewEnter().ShowDialog(this);
+                using (NewEnter newEnter = new NewEnter()) {
+                    newEnter.ShowDialog(this);
+                }
             }
+            codeEnter.Dispose();
         }
         
         private void suchenToolStripMenuItem_Click(object sender, EventArgs e) {

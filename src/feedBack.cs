@@ -349,6 +349,7 @@ namespace ChemSign
 		}
 		private void bnt_Abbrechen_Click(object sender, System.EventArgs e)
 		{
+			_windowClose = true;
 			timer1.Enabled = true;
 		}
 		private void FeedBack_Load(object sender, System.EventArgs e)
@@ -431,6 +432,7 @@ namespace ChemSign
 			}
 			else
 			{
+				_windowClose = true;
 				timer1.Enabled = true;
 				e.Cancel = true;
 			}

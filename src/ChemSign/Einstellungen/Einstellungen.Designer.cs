@@ -1192,7 +1192,7 @@ namespace ChemSign
             try
             {
                 string menuPos = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSign", "MenuPos", "Main_Datenbank"));
-                int menuIndex = Convert.ToInt16(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSign", "Index", "0"));
+                int menuIndex = Convert.ToInt16(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSign", "Index", "1"));
 
                 if (_windowFirstStart == _ok)
                 {
@@ -1225,8 +1225,11 @@ namespace ChemSign
                     else if (result == DialogResult.Cancel)
                         e.Cancel = true;
                 }
-                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSign", "MenuPos", tV_Menu.SelectedNode.Name);
-                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSign", "Index", tV_Menu.SelectedNode.Tag);
+                if (tV_Menu.SelectedNode != null)
+                {
+                    Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSign", "MenuPos", tV_Menu.SelectedNode.Name);
+                    Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSign", "Index", tV_Menu.SelectedNode.Tag);
+                }
             }
             catch (Exception e1)
             {
@@ -1622,6 +1625,7 @@ namespace ChemSign
                     bnt_Uebernehmen.Enabled = true;
                     _einstellungVeraendert = true;
                 }
+                fontDialog.Dispose();
                 tV_Menu.Focus();
             }
             catch (Exception e1)
