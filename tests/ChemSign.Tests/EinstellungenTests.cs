@@ -118,7 +118,8 @@ namespace ChemSign.Tests
 
             Assert.Equal(Path.GetDirectoryName(datei), Path.GetDirectoryName(ziel));
             Assert.EndsWith(".zip", ziel);
-            using (GZipStream entpackt = new GZipStream(File.OpenRead(ziel), CompressionMode.Decompress))
+            using (ZipArchive archiv = new ZipArchive(File.OpenRead(ziel)))
+            using (Stream entpackt = archiv.GetEntry(Path.GetFileName(datei)).Open())
             using (MemoryStream inhalt = new MemoryStream())
             {
                 entpackt.CopyTo(inhalt);

@@ -29,7 +29,7 @@ namespace ChemSign
 
         private FileStream _strm1;
         private FileStream _strm2;
-        private GZipStream _compStrm;
+        private ZipArchive _compStrm;
 
         delegate void InvokeDelegate(int value);
 
@@ -108,7 +108,7 @@ namespace ChemSign
                 _strm1 = new FileStream(_quelldatei, FileMode.Open);
 
                 _strm2 = new FileStream(_kompDatei, FileMode.Create); // Datei erstellen
-                _compStrm = new GZipStream(_strm2, CompressionMode.Compress); // Komprimat erstellen
+                _compStrm = new ZipArchive(_strm2, ZipArchiveMode.Create); // Komprimat (ZIP-Archiv) erstellen
 
                 // Wenn Datensicherung komprimiert werden soll
                 if (this.cB_packen.Checked == true)
@@ -124,9 +124,9 @@ namespace ChemSign
                     this.InvokeSetLoopValue(89);
 
                     // Datei in komprimate Datei schreiben
-                    _compStrm.Write(_fileBytes, 0, _fileBytes.Length);
-                    _compStrm.Flush();
-                    _compStrm.Close();
+                    using (Stream eintrag = _compStrm.CreateEntry(Path.GetFileName(_quelldatei)).Open())
+                        eintrag.Write(_fileBytes, 0, _fileBytes.Length);
+                    _compStrm.Dispose();
                     _strm2.Close();
 
                     this.InvokeSetLoopValue(100);
