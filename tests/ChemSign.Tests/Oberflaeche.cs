@@ -97,11 +97,12 @@ namespace ChemSign.Tests
         public static string Meldung(DialogResult antwort)
         {
             Form box = Warten(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm"));
-            string text = Ausfuehren(() =>
+            // auf dem Thread der Meldung: die Datensicherung meldet Fehler aus ihrem Arbeitsthread
+            string text = (string)box.Invoke(new Func<string>(() =>
             {
                 box.DialogResult = antwort;
                 return box.Text + ": " + Feld<string>(box, "msgbox_text");
-            });
+            }));
             // Unter Mono arbeitet ShowDialog beim Verstecken der Meldung weitere Nachrichten ab und zerstört ihr Handle erst unmittelbar vor der Rückkehr
             Warten(() => box.IsHandleCreated ? null : "zurück");
             return text;
