@@ -51,18 +51,12 @@ namespace ChemSign
         private void ausrichtung()
         {
             //Ist der ausgewählte Text linksbündig ausgerichtet? (gemäß Markierung)
-            byte linksBündig = Convert.ToByte(richTextBox1.SelectionAlignment ==
-                HorizontalAlignment.Left ? 1 : 0);
-            toolStripButton_Links.Checked = linksBündig != 0;
+            toolStripButton_Links.Checked = richTextBox1.SelectionAlignment == HorizontalAlignment.Left;
 
             // ...zentriert?
-            byte mitteninne = Convert.ToByte(richTextBox1.SelectionAlignment ==
-                HorizontalAlignment.Center ? 1 : 0);
-            toolStripButton_Mitte.Checked = mitteninne != 0;
+            toolStripButton_Mitte.Checked = richTextBox1.SelectionAlignment == HorizontalAlignment.Center;
             // ...rechtsbündig?
-            byte rechtsBündig = Convert.ToByte(richTextBox1.SelectionAlignment ==
-                HorizontalAlignment.Right ? 1 : 0);
-            toolStripButton_Rechts.Checked = rechtsBündig != 0;
+            toolStripButton_Rechts.Checked = richTextBox1.SelectionAlignment == HorizontalAlignment.Right;
         }
 #endregion
         #region FormFunktionen
@@ -231,35 +225,32 @@ namespace ChemSign
 
         private void NewEnter_Load(object sender, EventArgs e)
         {
-            bool richY = true;
-            const string _keyNewEnterState = (@"HKEY_CURRENT_USER\ValdeTix\ChemSign\NewEnter");
-            const string _keyNewEnterStateS = (@"NewEnterState");
-            const string _keyToolBarP = (@"HKEY_CURRENT_USER\ValdeTix\ChemSign\toolStripContainer1");
-            const string _keyToolBarPTop = (@"ToolBarNewEnterTop");
-            const string _keyToolBarPLeft = (@"ToolBarNewEnterLeft");
-            const string _keyToolBar1P = (@"HKEY_CURRENT_USER\ValdeTix\ChemSign\toolStripContainer2");
-            const string _keyToolBar1PTop = (@"ToolBar1NewEnterTop");
-            const string _keyToolBar1PLeft = (@"ToolBar1NewEnterLeft");
-            const string _keyNewEnterLeft = (@"NewEnterLeft");
-            const string _keyNewEnterTop = (@"NewEnterTop");
-            const string _keyNewEnterHeight = (@"NewEnterHeight");
-            const string _keyNewEnterWidth = (@"NewEnterWidth");
-            const string _keyToolBarStateS = (@"ToolBarNewEnterState");
-            const string _keyMainDataBase = (@"HKEY_CURRENT_USER\RB-Minerel\ChemSign\ChemSignStart");
-            const string _keyMainDataBaseStr = (@"Database");
-            Exception ex = null;
-            string datastate, datastate1;
-            string datastate2;
+            const string _keyNewEnterState = @"HKEY_CURRENT_USER\ValdeTix\ChemSign\NewEnter";
+            const string _keyNewEnterStateS = @"NewEnterState";
+            const string _keyToolBarP = @"HKEY_CURRENT_USER\ValdeTix\ChemSign\toolStripContainer1";
+            const string _keyToolBarPTop = @"ToolBarNewEnterTop";
+            const string _keyToolBarPLeft = @"ToolBarNewEnterLeft";
+            const string _keyToolBar1P = @"HKEY_CURRENT_USER\ValdeTix\ChemSign\toolStripContainer2";
+            const string _keyToolBar1PTop = @"ToolBar1NewEnterTop";
+            const string _keyToolBar1PLeft = @"ToolBar1NewEnterLeft";
+            const string _keyNewEnterLeft = @"NewEnterLeft";
+            const string _keyNewEnterTop = @"NewEnterTop";
+            const string _keyNewEnterHeight = @"NewEnterHeight";
+            const string _keyNewEnterWidth = @"NewEnterWidth";
+            const string _keyToolBarStateS = @"ToolBarNewEnterState";
+            const string _keyMainDataBase = @"HKEY_CURRENT_USER\RB-Minerel\ChemSign\ChemSignStart";
+            const string _keyMainDataBaseStr = @"Database";
+            string datenbank, fensterZustand;
+            string toolBarZustand;
 
-            Form1 _form1 = null;
             try
             {
 
-                datastate1 = (string)Registry.GetValue(_keyNewEnterState, _keyNewEnterStateS, "Normal");
-                datastate = Convert.ToString(Registry.GetValue(_keyMainDataBase, _keyMainDataBaseStr, ""));
-                datastate2 =(string)Registry.GetValue(_keyToolBarP, _keyToolBarStateS, null);
+                fensterZustand = (string)Registry.GetValue(_keyNewEnterState, _keyNewEnterStateS, "Normal");
+                datenbank = Convert.ToString(Registry.GetValue(_keyMainDataBase, _keyMainDataBaseStr, ""));
+                toolBarZustand = (string)Registry.GetValue(_keyToolBarP, _keyToolBarStateS, null);
 
-                if ((datastate1 != null) && (datastate1 != "Normal"))
+                if ((fensterZustand != null) && (fensterZustand != "Normal"))
                     WindowState = FormWindowState.Maximized;
                 else
                 {
@@ -270,7 +261,7 @@ namespace ChemSign
                     Width = Convert.ToInt32(Registry.GetValue(_keyNewEnterState, _keyNewEnterWidth, "1032"));
                 }
                 // Toolbarausrichtung wiederherstellen
-                if (datastate2!=null)
+                if (toolBarZustand != null)
                 {
                   toolStrip1.Top = Convert.ToInt32(Registry.GetValue(_keyToolBarP, _keyToolBarPTop, "Top"));
                   toolStrip1.Left = Convert.ToInt32(Registry.GetValue(_keyToolBarP, _keyToolBarPLeft, "Left"));
@@ -278,23 +269,22 @@ namespace ChemSign
                   toolStrip2.Left = Convert.ToInt32(Registry.GetValue(_keyToolBar1P, _keyToolBar1PLeft, "Left"));
 
                 }
-                if (datastate == string.Empty)
+                if (datenbank == string.Empty)
                 {
                     MessageBox.Show("Die Datenbank muss neu geladen werden.\nLaden Sie bitte die Datenbank über ''Datei->Datenbank laden...'' neu.",
                     "Datenbank neu laden...", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    _form1 = (Form1)Owner;
-                    _form1._DatenbankFehler();
+                    ((Form1)Owner)._DatenbankFehler();
                     Close();
                 }
                 else
                 {
 
-                    this.tabMainTableAdapter.Connection.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + datastate + ";Jet OLEDB:Database Password=<DB_PASSWORD>";
+                    this.tabMainTableAdapter.Connection.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + datenbank + ";Jet OLEDB:Database Password=<DB_PASSWORD>";
                     this.tabMainTableAdapter.Fill(this._ChemSignDeu1_0DataSet.TabMain);
                 }
                 _dbZurueck();
                 // Wenn der Text in der Richtextbox schreibgeschützt ist, darf man auch nicht Alles markieren.
-                if (richTextBox1.ReadOnly == richY)
+                if (richTextBox1.ReadOnly)
                 {
                     toolStripButtonAllesMarkieren.Enabled = false;
                     allesMarkierenToolStripMenuItem1.Enabled = false;
@@ -302,9 +292,8 @@ namespace ChemSign
                 }
             }
 
-            catch (Exception exception)
+            catch (Exception ex)
             {
-                ex = exception;
                 MessageBox.Show(ex.Message, "Fehler in der Anwendung...",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -316,52 +305,50 @@ namespace ChemSign
         }
         private void NewEnter_FormClosing(object sender, FormClosingEventArgs e)
         {
-            const string _keyNewEnterState = (@"HKEY_CURRENT_USER\ValdeTix\ChemSign\NewEnter");
-            const string _keyNewEnterStateS = (@"NewEnterState");
-            bool richbool = true;
-            const string _keyToolBarP = (@"HKEY_CURRENT_USER\ValdeTix\ChemSign\toolStripContainer1");
-            const string _keyToolBarPTop = (@"ToolBarNewEnterTop");
-            const string _keyToolBarPLeft = (@"ToolBarNewEnterLeft");
-            const string _keyToolBar1P = (@"HKEY_CURRENT_USER\ValdeTix\ChemSign\toolStripContainer2");
-            const string _keyToolBar1PTop = (@"ToolBar1NewEnterTop");
-            const string _keyToolBar1PLeft = (@"ToolBar1NewEnterLeft");
-            const string _keyNewEnterHeight = (@"NewEnterHeight");
-            const string _keyNewEnterWidth = (@"NewEnterWidth");
-            const string _keyNewEnterLeft = (@"NewEnterLeft");
-            const string _keyNewEnterTop = (@"NewEnterTop");
-            const string _keyToolBarState = (@"HKEY_CURRENT_USER\ValdeTix\ChemSign\toolStripContainer1");
-            const string _keyToolBarStateS = (@"ToolBarNewEnterState");
+            const string _keyNewEnterState = @"HKEY_CURRENT_USER\ValdeTix\ChemSign\NewEnter";
+            const string _keyNewEnterStateS = @"NewEnterState";
+            const string _keyToolBarP = @"HKEY_CURRENT_USER\ValdeTix\ChemSign\toolStripContainer1";
+            const string _keyToolBarPTop = @"ToolBarNewEnterTop";
+            const string _keyToolBarPLeft = @"ToolBarNewEnterLeft";
+            const string _keyToolBar1P = @"HKEY_CURRENT_USER\ValdeTix\ChemSign\toolStripContainer2";
+            const string _keyToolBar1PTop = @"ToolBar1NewEnterTop";
+            const string _keyToolBar1PLeft = @"ToolBar1NewEnterLeft";
+            const string _keyNewEnterHeight = @"NewEnterHeight";
+            const string _keyNewEnterWidth = @"NewEnterWidth";
+            const string _keyNewEnterLeft = @"NewEnterLeft";
+            const string _keyNewEnterTop = @"NewEnterTop";
+            const string _keyToolBarStateS = @"ToolBarNewEnterState";
 
             Registry.SetValue(_keyNewEnterState, _keyNewEnterStateS, WindowState);
             Registry.SetValue(_keyNewEnterState, _keyNewEnterHeight, RestoreBounds.Height);
             Registry.SetValue(_keyNewEnterState, _keyNewEnterWidth, RestoreBounds.Width);
             Registry.SetValue(_keyNewEnterState, _keyNewEnterLeft, RestoreBounds.Left);
             Registry.SetValue(_keyNewEnterState, _keyNewEnterTop, RestoreBounds.Top);
-            if (EdukteTextBox.ReadOnly == richbool)
+            if (EdukteTextBox.ReadOnly)
             {
                 _aendern = false;
             }
-            if (ChemischerNameTextBox.ReadOnly == richbool)
+            if (ChemischerNameTextBox.ReadOnly)
             {
                 _aendern = false;
             }
-            if (HalbstruckturformelTextBox.ReadOnly == richbool)
+            if (HalbstruckturformelTextBox.ReadOnly)
             {
                 _aendern = false;
             }
-            if (CASNummerTextBox.ReadOnly == richbool)
+            if (CASNummerTextBox.ReadOnly)
             {
                 _aendern = false;
             }
             // Toolbarzustand wird in die Registrierung geschrieben
-            Registry.SetValue(_keyToolBarState, _keyToolBarStateS, WindowState);
+            Registry.SetValue(_keyToolBarP, _keyToolBarStateS, WindowState);
             Registry.SetValue(_keyToolBarP, _keyToolBarPTop, toolStrip1.Top);
             Registry.SetValue(_keyToolBarP, _keyToolBarPLeft, toolStrip1.Left);
             Registry.SetValue(_keyToolBar1P, _keyToolBar1PTop, toolStrip2.Top);
             Registry.SetValue(_keyToolBar1P, _keyToolBar1PLeft, toolStrip2.Left);
             ((Form1)Owner)._dbNewLoad();
             //Wollen Sie schließen ohne zu Speichern?
-            if (_aendern == richbool)
+            if (_aendern)
             {
                 DialogResult result = MessageBox.Show(this,
                     "Die Datei wurde verändert. Möchten Sie die Datei speichern?",
@@ -494,28 +481,24 @@ namespace ChemSign
 
         private void toolStripButtonSpeichern_Click(object sender, EventArgs e)
         {
-            Exception ex = null;
             try
             {
+                // Prüfen, ob der chem. Name eingetragen wurde
+                if (ChemischerNameTextBox.Text == string.Empty)
                 {
-                    // Prüfen, ob der chem. Name eingetragen wurde
-                    if (ChemischerNameTextBox.Text == string.Empty)
-                    {
-                        MessageBox.Show("Sie müssen erst den Chemischen Namen eintragen, bevor Sie speichern können",
-                            "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                    else
-                    {
-                        // Bearbeitungsvorgang beenden, um die ausstehenden Änderungen Anzuwenden...
-                        ValidateChildren();
-                        tabMainBindingSource.EndEdit();
-                        tabMainTableAdapter.Update(_ChemSignDeu1_0DataSet.TabMain);
-                    }
+                    MessageBox.Show("Sie müssen erst den Chemischen Namen eintragen, bevor Sie speichern können",
+                        "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                else
+                {
+                    // Bearbeitungsvorgang beenden, um die ausstehenden Änderungen Anzuwenden...
+                    ValidateChildren();
+                    tabMainBindingSource.EndEdit();
+                    tabMainTableAdapter.Update(_ChemSignDeu1_0DataSet.TabMain);
                 }
             }
-            catch (Exception exception)
+            catch (Exception ex)
             {
-                ex = exception;
                 MessageBox.Show(ex.Message, "Fehler in der Anwendung...",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -562,19 +545,14 @@ namespace ChemSign
 
 
             //...mit Startwert versehen (gerade eingestellte Farbe)
-            Color _farbe = richTextBox1.ForeColor;
-
-
-            // Startwert definieren.
-            _colorDialog1.Color = _farbe;
+            _colorDialog1.Color = richTextBox1.ForeColor;
 
             //Dialog anzeigen und "OK" wurde gewählt....
             if (_colorDialog1.ShowDialog() == DialogResult.OK)
             {
 
                 //setze textfarbe für den markierten Text
-                _farbe = _colorDialog1.Color;
-                richTextBox1.SelectionColor = _farbe;
+                richTextBox1.SelectionColor = _colorDialog1.Color;
             }
         }
 
@@ -658,7 +636,6 @@ namespace ChemSign
         }
         private void toolStripButton_Neuer_Datensatz_Click(object sender, EventArgs e)
         {
-            Exception ex = null;
             try
             {
                 _buttonsEinblenden();
@@ -678,9 +655,8 @@ namespace ChemSign
                 _textboxenEinblenden();
                 tabMainBindingSource.Position = tabMainBindingSource.IndexOf(tabMainBindingSource.AddNew());
             }
-            catch (Exception exception)
+            catch (Exception ex)
             {
-                ex = exception;
                 MessageBox.Show(ex.Message, "Fehler in der Anwendung...",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -830,13 +806,11 @@ namespace ChemSign
         }
         private void ChemischerNameTextBox_TextChanged(object sender, EventArgs e)
         {
-            bool richbool = true;
-
-            if (ChemischerNameTextBox.ReadOnly == richbool)
+            if (ChemischerNameTextBox.ReadOnly)
             {
                 _aendern = false;
             }
-            else if (ChemischerNameTextBox.Focused == richbool)
+            else if (ChemischerNameTextBox.Focused)
             {
                 _aendern = true;
                 toolStripButtonSpeichern.Enabled = true;
@@ -855,13 +829,11 @@ namespace ChemSign
         }
         private void HalbstruckturformelTextBox_TextChanged(object sender, EventArgs e)
         {
-            bool richbool = true;
-
-            if (HalbstruckturformelTextBox.ReadOnly == richbool)
+            if (HalbstruckturformelTextBox.ReadOnly)
             {
                 _aendern = false;
             }
-            else if (HalbstruckturformelTextBox.Focused == richbool)
+            else if (HalbstruckturformelTextBox.Focused)
             {
                 _aendern = true;
                 toolStripButtonSpeichern.Enabled = true;
@@ -871,13 +843,11 @@ namespace ChemSign
         }
         private void CASNummerTextBox_TextChanged(object sender, EventArgs e)
         {
-            bool richbool = true;
-
-            if (CASNummerTextBox.ReadOnly == richbool)
+            if (CASNummerTextBox.ReadOnly)
             {
                 _aendern = false;
             }
-            else if (CASNummerTextBox.Focused == richbool)
+            else if (CASNummerTextBox.Focused)
             {
                 _aendern = true;
                 toolStripButtonSpeichern.Enabled = true;
@@ -887,13 +857,11 @@ namespace ChemSign
 
         private void EdukteTextBox_TextChanged(object sender, EventArgs e)
         {
-            bool richbool = true;
-
-            if (EdukteTextBox.ReadOnly == richbool)
+            if (EdukteTextBox.ReadOnly)
             {
                 _aendern = false;
             }
-            else if (EdukteTextBox.Focused == richbool)
+            else if (EdukteTextBox.Focused)
             {
                 _aendern = true;
                 toolStripButtonSpeichern.Enabled = true;
@@ -903,7 +871,6 @@ namespace ChemSign
 
         private void toolStripButtonSpeichern_MouseDown(object sender, MouseEventArgs e)
         {
-            bool richy = true;
             //Menü schließen und Eintrag sperren: während einer Meldung löst Mono sonst noch den Klick auf den Menüeintrag aus
             dateiToolStripMenuItem.HideDropDown();
             speichernToolStripMenuItem.Enabled = false;
@@ -921,7 +888,7 @@ namespace ChemSign
             datensatzAendernToolStripMenuItem.Enabled = true;
             toolStripButton_Datensatzaendern.Enabled = true;
             toolStripButton_Datensatzaendern_Click(sender, e);
-            if (toolStripButton_Datensatzaendern.Enabled == richy)
+            if (toolStripButton_Datensatzaendern.Enabled)
             {
                 toolStripButtonSpeichern.Enabled = false;
                 speichernToolStripMenuItem.Enabled = false;
