@@ -921,7 +921,7 @@ namespace ChemSign
         {
             try
             {
-                TypeConverter ConvertFont = new FontConverter(), convertColor = new ColorConverter();
+                TypeConverter convertFont = new FontConverter(), convertColor = new ColorConverter();
 
                 l_BspDB.Text = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignStart", "Database", ""));
                 string visible = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataBaseVisible", "True"));
@@ -930,7 +930,7 @@ namespace ChemSign
                 string databaseDisplay = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DBVisible", ""));
 
                 l_BspDB.ForeColor = (Color)convertColor.ConvertFromString(color);
-                l_BspDB.Font = (Font)ConvertFont.ConvertFromString(font);
+                l_BspDB.Font = (Font)convertFont.ConvertFromString(font);
 
                 if (visible == "False")
                 {
@@ -963,14 +963,14 @@ namespace ChemSign
         {
             try
             {
-                TypeConverter ConvertFont = new FontConverter(), convertColor = new ColorConverter();
+                TypeConverter convertFont = new FontConverter(), convertColor = new ColorConverter();
 
                 string visible = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "ClockVisible", "True"));
                 string color = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "ClockColor", "Black"));
                 string font = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "ClockFont", ""));
 
                 l_BspUhr.ForeColor = (Color)convertColor.ConvertFromString(color);
-                l_BspUhr.Font = (Font)ConvertFont.ConvertFromString(font);
+                l_BspUhr.Font = (Font)convertFont.ConvertFromString(font);
 
                 if (visible == "False")
                 {
@@ -993,14 +993,14 @@ namespace ChemSign
         {
             try
             {
-                TypeConverter ConvertFont = new FontConverter(), convertColor = new ColorConverter();
+                TypeConverter convertFont = new FontConverter(), convertColor = new ColorConverter();
 
                 string visible = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateVisible", "True"));
                 string color = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateColor", "Black"));
                 string font = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateFont", ""));
 
                 l_BspDatum.ForeColor = (Color)convertColor.ConvertFromString(color);
-                l_BspDatum.Font = (Font)ConvertFont.ConvertFromString(font);
+                l_BspDatum.Font = (Font)convertFont.ConvertFromString(font);
 
                 if (visible == "False")
                 {
@@ -1023,14 +1023,14 @@ namespace ChemSign
         {
             try
             {
-                TypeConverter ConvertFont = new FontConverter(), convertColor = new ColorConverter();
+                TypeConverter convertFont = new FontConverter(), convertColor = new ColorConverter();
 
                 string visible = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateCurrentVisible", "True"));
                 string color = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateCurrentColor", "Black"));
                 string font = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateCurrentFont", ""));
 
                 l_BspEintraege.ForeColor = (Color)convertColor.ConvertFromString(color);
-                l_BspEintraege.Font = (Font)ConvertFont.ConvertFromString(font);
+                l_BspEintraege.Font = (Font)convertFont.ConvertFromString(font);
 
                 if (visible == "False")
                 {
@@ -1126,35 +1126,28 @@ namespace ChemSign
                 FontConverter convertFont = new FontConverter();
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataBaseVisible", cB_pfadSichtbar.Checked);
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataBaseFont", convertFont.ConvertToString(l_BspDB.Font));
-                Color color = l_BspDB.ForeColor;
-                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataBaseColor", ColorTranslator.ToHtml(color));
+                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataBaseColor", ColorTranslator.ToHtml(l_BspDB.ForeColor));
 
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "ClockVisible", cB_UhrSichtbar.Checked);
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "ClockFont", convertFont.ConvertToString(l_BspUhr.Font));
-                color = l_BspUhr.ForeColor;
-                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "ClockColor", ColorTranslator.ToHtml(color));
+                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "ClockColor", ColorTranslator.ToHtml(l_BspUhr.ForeColor));
 
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateVisible", cB_DatumSichtbar.Checked);
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateFont", convertFont.ConvertToString(l_BspDatum.Font));
-                color = l_BspDatum.ForeColor;
-                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateColor", ColorTranslator.ToHtml(color));
+                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateColor", ColorTranslator.ToHtml(l_BspDatum.ForeColor));
 
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateCurrentVisible", cB_EintrageSichtbar.Checked);
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateCurrentFont", convertFont.ConvertToString(l_BspEintraege.Font));
-                color = l_BspEintraege.ForeColor;
-                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateCurrentColor", ColorTranslator.ToHtml(color));
+                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DateCurrentColor", ColorTranslator.ToHtml(l_BspEintraege.ForeColor));
 
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "ProgressBar", cB_ProgressBarSichtbar.Checked);
 
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "StatusBar", cB_sStripSichtbar.Checked);
 
                 Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataGridFont", convertFont.ConvertToString(tB1.Font));
-                color = tB1.BackColor;
-                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataGridColorA", ColorTranslator.ToHtml(color));
-                color = tB2.BackColor;
-                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataGridColorB", ColorTranslator.ToHtml(color));
-                color = tB1.ForeColor;
-                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataGridForeColor", ColorTranslator.ToHtml(color));
+                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataGridColorA", ColorTranslator.ToHtml(tB1.BackColor));
+                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataGridColorB", ColorTranslator.ToHtml(tB2.BackColor));
+                Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSignSettings", "DataGridForeColor", ColorTranslator.ToHtml(tB1.ForeColor));
 
                 Form1 owner = (Form1)Owner;
                 owner._alleStylesLaden(null, null);
@@ -1188,13 +1181,12 @@ namespace ChemSign
 
         private void Einstellungen_Activated(object sender, EventArgs e)
         {
-            bool _ok = true;
             try
             {
                 string menuPos = Convert.ToString(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSign", "MenuPos", "Main_Datenbank"));
                 int menuIndex = Convert.ToInt16(Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\RB-Minerel\\ChemSign\\ChemSign", "Index", "1"));
 
-                if (_windowFirstStart == _ok)
+                if (_windowFirstStart)
                 {
                     if (menuIndex == 0 || menuIndex == 7)
                         tV_Menu.SelectedNode = tV_Menu.Nodes[menuPos];
@@ -1214,10 +1206,9 @@ namespace ChemSign
 
         private void Einstellungen_FormClosing(object sender, FormClosingEventArgs e)
         {
-            bool _ok = true;
             try
             {
-                if (_einstellungVeraendert == _ok)
+                if (_einstellungVeraendert)
                 {
                     DialogResult result = MessageBox.Show("Die Einstellungen wurden verändert,\nmöchten Sie die Änderungen speichern?", "Änderungen speichern?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
                     if (result == DialogResult.Yes)
@@ -1239,8 +1230,7 @@ namespace ChemSign
 
         private void bnt_Ok_Click(object sender, EventArgs e)
         {
-            bool _ok = true;
-            if (_einstellungVeraendert == _ok)
+            if (_einstellungVeraendert)
                 _einstellungenOK();
             _einstellungVeraendert = false;
             Close();
@@ -1333,8 +1323,8 @@ namespace ChemSign
         {
             try
             {
-                Color aktuelleColor = RB_Dialoge._color(l_BspDB.ForeColor, true), color = l_BspDB.ForeColor;
-                if (aktuelleColor != color)
+                Color aktuelleColor = RB_Dialoge._color(l_BspDB.ForeColor, true);
+                if (aktuelleColor != l_BspDB.ForeColor)
                 {
                     l_BspDB.ForeColor = aktuelleColor;
                     bnt_Uebernehmen.Enabled = true;
@@ -1410,8 +1400,8 @@ namespace ChemSign
         {
             try
             {
-                Color aktuelleColor = RB_Dialoge._color(l_BspEintraege.ForeColor, true), color = l_BspEintraege.ForeColor;
-                if (aktuelleColor != color)
+                Color aktuelleColor = RB_Dialoge._color(l_BspEintraege.ForeColor, true);
+                if (aktuelleColor != l_BspEintraege.ForeColor)
                 {
                     l_BspEintraege.ForeColor = aktuelleColor;
                     bnt_Uebernehmen.Enabled = true;
@@ -1468,8 +1458,8 @@ namespace ChemSign
         {
             try
             {
-                Color aktuelleColor = RB_Dialoge._color(l_BspUhr.ForeColor, true), color = l_BspUhr.ForeColor;
-                if (aktuelleColor != color)
+                Color aktuelleColor = RB_Dialoge._color(l_BspUhr.ForeColor, true);
+                if (aktuelleColor != l_BspUhr.ForeColor)
                 {
                     l_BspUhr.ForeColor = aktuelleColor;
                     bnt_Uebernehmen.Enabled = true;
@@ -1526,8 +1516,8 @@ namespace ChemSign
         {
             try
             {
-                Color aktuelleColor = RB_Dialoge._color(l_BspDatum.ForeColor, true), color = l_BspDatum.ForeColor;
-                if (aktuelleColor != color)
+                Color aktuelleColor = RB_Dialoge._color(l_BspDatum.ForeColor, true);
+                if (aktuelleColor != l_BspDatum.ForeColor)
                 {
                     l_BspDatum.ForeColor = aktuelleColor;
                     bnt_Uebernehmen.Enabled = true;
@@ -1567,8 +1557,8 @@ namespace ChemSign
         {
             try
             {
-                Color aktuelleColor = RB_Dialoge._color(tB1.BackColor, true), color = tB1.BackColor;
-                if (aktuelleColor != color)
+                Color aktuelleColor = RB_Dialoge._color(tB1.BackColor, true);
+                if (aktuelleColor != tB1.BackColor)
                 {
                     tB1.BackColor = aktuelleColor;
                     bnt_Uebernehmen.Enabled = true;
@@ -1586,8 +1576,8 @@ namespace ChemSign
         {
             try
             {
-                Color aktuelleColor = RB_Dialoge._color(tB2.BackColor, true), color = tB2.BackColor;
-                if (aktuelleColor != color)
+                Color aktuelleColor = RB_Dialoge._color(tB2.BackColor, true);
+                if (aktuelleColor != tB2.BackColor)
                 {
                     tB2.BackColor = aktuelleColor;
                     bnt_Uebernehmen.Enabled = true;
@@ -1607,8 +1597,7 @@ namespace ChemSign
             {
                 FontDialog fontDialog = new FontDialog();
                 fontDialog.Font = tB1.Font;
-                Color colorFont = tB1.ForeColor;
-                fontDialog.Color = colorFont;
+                fontDialog.Color = tB1.ForeColor;
                 fontDialog.FontMustExist = true;
                 fontDialog.ShowColor = true;
                 fontDialog.MinSize = 5;
@@ -1618,8 +1607,7 @@ namespace ChemSign
                 {
                     tB1.Font = fontDialog.Font;
                     tB2.Font = tB1.Font;
-                    colorFont = fontDialog.Color;
-                    tB1.ForeColor = colorFont;
+                    tB1.ForeColor = fontDialog.Color;
                     tB2.ForeColor = tB1.ForeColor;
 
                     bnt_Uebernehmen.Enabled = true;
