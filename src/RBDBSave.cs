@@ -18,7 +18,6 @@ namespace ChemSign
         private string _quelldatei;
         private string _kompDatei;
         private Byte[] _fileBytes;
-        private ValueType _saveDate;
         private string _datum;
         private string _zeit;
         private Thread _newThread;
@@ -27,9 +26,9 @@ namespace ChemSign
         private string _dateiEndung;
         private string _filterEinstellung;
 
-        private FileStream _strm1;
-        private FileStream _strm2;
-        private ZipArchive _compStrm;
+        private FileStream _quellStream;
+        private FileStream _zielStream;
+        private ZipArchive _zipArchiv;
 
         delegate void InvokeDelegate(int value);
 
@@ -56,15 +55,14 @@ namespace ChemSign
 
                 // Laufwerk und Pfad für die acc-Datei zusammenbauen
 
-                // 1. Laufwerk erstellen
+                // Laufwerk erstellen
                 _drive = _drive.Remove(3, _drive.Length - 3);
 
                 // Pfad um das Laufwerk kürzen
-                string newPath = _pfad.Remove(0, 3);
-                _pfad = newPath;
+                _pfad = _pfad.Remove(0, 3);
 
                 // Dateinamen erstellen
-                this.labl_Sicherung.Text = Path.Combine(_drive + newPath, "RBCS" + _datum + "-" + _zeit + _dateiEndung);
+                this.labl_Sicherung.Text = Path.Combine(_drive + _pfad, "RBCS" + _datum + "-" + _zeit + _dateiEndung);
                 }
             catch (Exception ex)
                 {
@@ -75,7 +73,7 @@ namespace ChemSign
             {
             try
                 {
-                // 1. Prüfung, ob ein Backgroundworker im Hintergrund arbeitet
+                // Prüfung, ob ein Backgroundworker im Hintergrund arbeitet
                 if (_newThread.ThreadState == ThreadState.Running)
                     _newThread.Abort();
                 }
@@ -83,9 +81,9 @@ namespace ChemSign
                 {
                 MessageBox.Show("Die Datensicherung wurde durch den Benutzer abgebrochen! ! !", "Vorgang abgebrochen! ! !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                _strm1.Close();
+                _quellStream.Close();
 
-                _strm2.Close();
+                _zielStream.Close();
 
                 // Komprimate Datei löschen, da der Filestream noch keine Fertigmeldung ausgegeben hat
                 File.Delete(_kompDatei);
@@ -105,36 +103,36 @@ namespace ChemSign
                 // Kompilat der Datei definieren
                     _kompDatei = this.labl_Sicherung.Text;
 
-                _strm1 = new FileStream(_quelldatei, FileMode.Open);
+                _quellStream = new FileStream(_quelldatei, FileMode.Open);
 
-                _strm2 = new FileStream(_kompDatei, FileMode.Create); // Datei erstellen
-                _compStrm = new ZipArchive(_strm2, ZipArchiveMode.Create); // Komprimat (ZIP-Archiv) erstellen
+                _zielStream = new FileStream(_kompDatei, FileMode.Create); // Datei erstellen
+                _zipArchiv = new ZipArchive(_zielStream, ZipArchiveMode.Create); // Komprimat (ZIP-Archiv) erstellen
 
                 // Wenn Datensicherung komprimiert werden soll
                 if (this.cB_packen.Checked == true)
                     {
                     // byte[] Puffer nach Dateigröße erstellen
-                    _fileBytes = new Byte[Convert.ToUInt32(_strm1.Length)];
+                    _fileBytes = new Byte[Convert.ToUInt32(_quellStream.Length)];
 
                     // byte[] Array mit Dateiinhalt füllen
-                    _strm1.Read(_fileBytes, 0, _fileBytes.Length);
+                    _quellStream.Read(_fileBytes, 0, _fileBytes.Length);
 
-                    _strm1.Close();
+                    _quellStream.Close();
 
                     this.InvokeSetLoopValue(89);
 
                     // Datei in komprimate Datei schreiben
-                    using (Stream eintrag = _compStrm.CreateEntry(Path.GetFileName(_quelldatei)).Open())
+                    using (Stream eintrag = _zipArchiv.CreateEntry(Path.GetFileName(_quelldatei)).Open())
                         eintrag.Write(_fileBytes, 0, _fileBytes.Length);
-                    _compStrm.Dispose();
-                    _strm2.Close();
+                    _zipArchiv.Dispose();
+                    _zielStream.Close();
 
                     this.InvokeSetLoopValue(100);
                     }
                 else
                     {
-                    _strm1.Close();
-                    _strm2.Close();
+                    _quellStream.Close();
+                    _zielStream.Close();
 
                     this.InvokeSetLoopValue(89);
 
@@ -149,8 +147,8 @@ namespace ChemSign
                 {
                 MessageBox.Show("Die Datensicherung wurde durch den Benutzer abgebrochen! ! !", "Vorgang abgebrochen! ! !", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
-                _strm1.Close();
-                _strm2.Close();
+                _quellStream.Close();
+                _zielStream.Close();
 
                 // Komprimate Datei löschen, da der Filestream noch keine Fertigmeldung ausgegeben hat
                 File.Delete(_kompDatei);
@@ -160,8 +158,8 @@ namespace ChemSign
             catch (Exception ex)
                 {
                 // Dateien freigeben, damit die Datenbank nicht gesperrt bleibt
-                _strm1?.Close();
-                _strm2?.Close();
+                _quellStream?.Close();
+                _zielStream?.Close();
 
                 MessageBox.Show((ex.InnerException ?? ex).Message, "Beim Öffnen der Datei ist ein Fehler aufgetreten...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -186,7 +184,7 @@ namespace ChemSign
                         {
                         this.pB_Save.Value = value;
 
-                        // 2. Wenn ProgressBar auf Maximum gestellt wird:
+                        // Wenn ProgressBar auf Maximum gestellt wird:
                         if (this.pB_Save.Value == this.pB_Save.Maximum)
                             {
                             MessageBox.Show("Die Datensicherung wurde erfolgreich durchgeführt!", "Datenrücksicherung mit Erfolg beendet!", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -197,7 +195,7 @@ namespace ChemSign
                             this.bnt_Abbrechen.Enabled = false;
                             this.bnt_Datensicherung.Enabled = true;
 
-                            // 4. Formular schließen
+                            // Formular schließen
                             this.Close();
                             }
                         }
@@ -253,9 +251,9 @@ namespace ChemSign
                 }
             catch (ThreadAbortException)
                 {
-                _strm1.Close();
+                _quellStream.Close();
 
-                _strm2.Close();
+                _zielStream.Close();
 
                 // Komprimate Datei löschen, da der Filestream noch keine Fertigmeldung ausgegeben hat
                 File.Delete(_kompDatei);
@@ -275,11 +273,11 @@ namespace ChemSign
                 {
                 // Inhalt der datei -> CaptionsAnzeige, wenn der Dateiname verändert wird 
 
-                string _text_a = "RBCS" + _datum + "-" + _zeit + _dateiEndung;
-                string _text_b = RB_Dialoge._save("Datei speichern unter...", _text_a, _filterEinstellung);
+                string dateiName = "RBCS" + _datum + "-" + _zeit + _dateiEndung;
+                string gewaehlt = RB_Dialoge._save("Datei speichern unter...", dateiName, _filterEinstellung);
 
-                if (_text_a != _text_b)
-                    labl_Sicherung.Text = _text_b;               
+                if (dateiName != gewaehlt)
+                    labl_Sicherung.Text = gewaehlt;               
                 }
             catch (Exception ex)
                 {
@@ -291,7 +289,6 @@ namespace ChemSign
 
         private void labl_Sicherung_TextChanged(object sender, EventArgs e)
             {
-            Exception exOut = null;
             try
                 {
                 // Wenn eine Datenquelle angegeben oder eine Dateiname vorhanden ist, Button für Datensicherung aktivieren
@@ -300,10 +297,9 @@ namespace ChemSign
                 else
                     this.bnt_Datensicherung.Enabled = false;
                 }
-            catch (Exception Ex)
+            catch (Exception ex)
                 {
-                exOut = Ex;
-                MessageBox.Show(exOut.Message,
+                MessageBox.Show(ex.Message,
                     "Folgender Fehler ist aufgetreten:", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 }
@@ -311,26 +307,25 @@ namespace ChemSign
 
         private void cB_packen_CheckedChanged(object sender, EventArgs e)
             {
-            bool b = true;
-            string a = labl_Sicherung.Text;
+            string sicherung = labl_Sicherung.Text;
 
             // Ohne Dateinamen (keine Datenbank geladen) gibt es keine Endung zu tauschen
-            if (a == string.Empty)
+            if (sicherung == string.Empty)
                 return;
 
-            a = a.Remove(a.Length - 4, 4);
+            sicherung = sicherung.Remove(sicherung.Length - 4, 4);
 
             // Wenn Datensicherung komprimiert wird
-            if (cB_packen.Checked == b)
+            if (cB_packen.Checked)
                 {
-                labl_Sicherung.Text = a + ".zip";
+                labl_Sicherung.Text = sicherung + ".zip";
                 _dateiEndung = ".zip";
 
                 _filterEinstellung = "ZIP Archiv (*.zip)|*.zip";
                 }
             else
                 {
-                labl_Sicherung.Text = a + ".mdb";
+                labl_Sicherung.Text = sicherung + ".mdb";
 
                 _dateiEndung = ".mdb";
 
