@@ -304,8 +304,7 @@ namespace ChemSign
 			{
 				if (_radioButton[i].Checked == true)
 				{
-					int ze = i;
-					_note = ze.ToString();
+					_note = i.ToString();
 				}
 			}
 		}
@@ -318,11 +317,11 @@ namespace ChemSign
 				SmtpClient client;
 				NetworkCredential cred;
 				MailAddress from = new MailAddress("feedback@mail.example");
-				string comp = "\nComputer-Name: " + SystemInformation.ComputerName.ToString()
-					+ "\nUser-Name: " + SystemInformation.UserName.ToString()
-					+ "\nDomain-Name: " + SystemInformation.UserDomainName.ToString();
-				string body = "Feedback";
-				string ere = "\nAuswahltext: " + cB_Auswahl.Text
+				string comp = "\nComputer-Name: " + SystemInformation.ComputerName
+					+ "\nUser-Name: " + SystemInformation.UserName
+					+ "\nDomain-Name: " + SystemInformation.UserDomainName;
+				string token = "Feedback";
+				string body = "\nAuswahltext: " + cB_Auswahl.Text
 					+ "\n\nMeldung:\n\n" + rTBox.Text
 					+ "\n\nSchulnote: " + _note
 					+ comp;
@@ -331,7 +330,7 @@ namespace ChemSign
 				mail.To.Add("feedback@mail.example");
 				mail.From = from;
 				mail.Subject = _programmBereich;
-				mail.Body = ere;
+				mail.Body = body;
 
 				client = new SmtpClient("mail.example", 25);
 				client.SendCompleted += new SendCompletedEventHandler(_sendCompletedCallback);
@@ -340,7 +339,7 @@ namespace ChemSign
 					 "<SMTP_PASSWORD>");
 
 				client.Credentials = cred;
-				client.SendAsync(mail, body);
+				client.SendAsync(mail, token);
 			}
 			catch (Exception ee)
 			{
@@ -359,8 +358,7 @@ namespace ChemSign
 			for (i = 1; i < 7; i++)
 			{
 				_radioButton[i] = new RadioButton();
-				int a = i;
-				_radioButton[i].Text = a.ToString();
+				_radioButton[i].Text = i.ToString();
 				_radioButton[i].Location = new System.Drawing.Point(x, 19);
 				_radioButton[i].AutoSize = true;
 				_radioButton[i].Size = _radioButton[i].PreferredSize;
