@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using System.Runtime.InteropServices;
 using RichTextBoxPrintCtrl;
 using Microsoft.Win32;
 
@@ -24,9 +23,8 @@ namespace ChemSign {
         }
         
         private void DisposeComponents() {
-            IContainer container = this.components;
-            if (container != null) {
-                container.Dispose();
+            if (this.components != null) {
+                this.components.Dispose();
             }
         }
         
@@ -41,93 +39,91 @@ namespace ChemSign {
             this.cB_Optionen = new ComboBox();
             this.gB_SuchOptionen.SuspendLayout();
             base.SuspendLayout();
-            checked {
-                this.tB_Suchen.BackColor = SystemColors.Info;
-                this.tB_Suchen.ForeColor = Color.Maroon;
-                this.tB_Suchen.Location = new Point(25, 12);
-                this.tB_Suchen.Name = "tB_Suchen";
-                this.tB_Suchen.Size = new Size(200, 20);
-                this.tB_Suchen.TabIndex = 0;
-                this.tB_Suchen.TextChanged += new EventHandler(this.tB_Suchen_TextChanged);
-                this.bnt_Weitersuchen.Enabled = false;
-                this.bnt_Weitersuchen.Location = new Point(247, 12);
-                this.bnt_Weitersuchen.Name = "bnt_Weitersuchen";
-                this.bnt_Weitersuchen.Size = new Size(103, 23);
-                this.bnt_Weitersuchen.TabIndex = 2;
-                this.bnt_Weitersuchen.Text = "Weitersuchen";
-                this.bnt_Weitersuchen.UseVisualStyleBackColor = true;
-                this.bnt_Weitersuchen.Click += new EventHandler(this.bnt_Weitersuchen_Click);
-                this.bnt_Abbrechen.Location = new Point(247, 50);
-                this.bnt_Abbrechen.Name = "bnt_Abbrechen";
-                this.bnt_Abbrechen.Size = new Size(103, 23);
-                this.bnt_Abbrechen.TabIndex = 3;
-                this.bnt_Abbrechen.Text = "Abbrechen";
-                this.bnt_Abbrechen.UseVisualStyleBackColor = true;
-                this.bnt_Abbrechen.Click += new EventHandler(this.bnt_Abbrechen_Click);
-                this.gB_SuchOptionen.Controls.Add(this.cB_SNO);
-                this.gB_SuchOptionen.Controls.Add(this.cB_NGWS);
-                this.gB_SuchOptionen.Controls.Add(this.cB_GKS);
-                this.gB_SuchOptionen.ForeColor = Color.FromArgb(0, 0, 192);
-                this.gB_SuchOptionen.Location = new Point(25, 73);
-                this.gB_SuchOptionen.Name = "gB_SuchOptionen";
-                this.gB_SuchOptionen.Size = new Size(200, 103);
-                this.gB_SuchOptionen.TabIndex = 7;
-                this.gB_SuchOptionen.TabStop = false;
-                this.gB_SuchOptionen.Text = "Suchoptionen";
-                this.gB_SuchOptionen.Visible = false;
-                this.cB_SNO.AutoSize = true;
-                this.cB_SNO.Location = new Point(14, 76);
-                this.cB_SNO.Name = "cB_SNO";
-                this.cB_SNO.Size = new Size(143, 17);
-                this.cB_SNO.TabIndex = 7;
-                this.cB_SNO.Text = "Suchrichtung nach oben";
-                this.cB_SNO.UseVisualStyleBackColor = true;
-                this.cB_NGWS.AutoSize = true;
-                this.cB_NGWS.Location = new Point(14, 53);
-                this.cB_NGWS.Name = "cB_NGWS";
-                this.cB_NGWS.Size = new Size(144, 17);
-                this.cB_NGWS.TabIndex = 6;
-                this.cB_NGWS.Text = "Nur ganzes Wort suchen";
-                this.cB_NGWS.UseVisualStyleBackColor = true;
-                this.cB_GKS.AutoSize = true;
-                this.cB_GKS.Location = new Point(14, 30);
-                this.cB_GKS.Name = "cB_GKS";
-                this.cB_GKS.Size = new Size(180, 17);
-                this.cB_GKS.TabIndex = 5;
-                this.cB_GKS.Text = "Groß-/Kleinschreibung beachten";
-                this.cB_GKS.UseVisualStyleBackColor = true;
-                this.cB_Optionen.DropDownStyle = ComboBoxStyle.DropDownList;
-                this.cB_Optionen.FormattingEnabled = true;
-                this.cB_Optionen.Items.AddRange(new object[]
+            this.tB_Suchen.BackColor = SystemColors.Info;
+            this.tB_Suchen.ForeColor = Color.Maroon;
+            this.tB_Suchen.Location = new Point(25, 12);
+            this.tB_Suchen.Name = "tB_Suchen";
+            this.tB_Suchen.Size = new Size(200, 20);
+            this.tB_Suchen.TabIndex = 0;
+            this.tB_Suchen.TextChanged += new EventHandler(this.tB_Suchen_TextChanged);
+            this.bnt_Weitersuchen.Enabled = false;
+            this.bnt_Weitersuchen.Location = new Point(247, 12);
+            this.bnt_Weitersuchen.Name = "bnt_Weitersuchen";
+            this.bnt_Weitersuchen.Size = new Size(103, 23);
+            this.bnt_Weitersuchen.TabIndex = 2;
+            this.bnt_Weitersuchen.Text = "Weitersuchen";
+            this.bnt_Weitersuchen.UseVisualStyleBackColor = true;
+            this.bnt_Weitersuchen.Click += new EventHandler(this.bnt_Weitersuchen_Click);
+            this.bnt_Abbrechen.Location = new Point(247, 50);
+            this.bnt_Abbrechen.Name = "bnt_Abbrechen";
+            this.bnt_Abbrechen.Size = new Size(103, 23);
+            this.bnt_Abbrechen.TabIndex = 3;
+            this.bnt_Abbrechen.Text = "Abbrechen";
+            this.bnt_Abbrechen.UseVisualStyleBackColor = true;
+            this.bnt_Abbrechen.Click += new EventHandler(this.bnt_Abbrechen_Click);
+            this.gB_SuchOptionen.Controls.Add(this.cB_SNO);
+            this.gB_SuchOptionen.Controls.Add(this.cB_NGWS);
+            this.gB_SuchOptionen.Controls.Add(this.cB_GKS);
+            this.gB_SuchOptionen.ForeColor = Color.FromArgb(0, 0, 192);
+            this.gB_SuchOptionen.Location = new Point(25, 73);
+            this.gB_SuchOptionen.Name = "gB_SuchOptionen";
+            this.gB_SuchOptionen.Size = new Size(200, 103);
+            this.gB_SuchOptionen.TabIndex = 7;
+            this.gB_SuchOptionen.TabStop = false;
+            this.gB_SuchOptionen.Text = "Suchoptionen";
+            this.gB_SuchOptionen.Visible = false;
+            this.cB_SNO.AutoSize = true;
+            this.cB_SNO.Location = new Point(14, 76);
+            this.cB_SNO.Name = "cB_SNO";
+            this.cB_SNO.Size = new Size(143, 17);
+            this.cB_SNO.TabIndex = 7;
+            this.cB_SNO.Text = "Suchrichtung nach oben";
+            this.cB_SNO.UseVisualStyleBackColor = true;
+            this.cB_NGWS.AutoSize = true;
+            this.cB_NGWS.Location = new Point(14, 53);
+            this.cB_NGWS.Name = "cB_NGWS";
+            this.cB_NGWS.Size = new Size(144, 17);
+            this.cB_NGWS.TabIndex = 6;
+            this.cB_NGWS.Text = "Nur ganzes Wort suchen";
+            this.cB_NGWS.UseVisualStyleBackColor = true;
+            this.cB_GKS.AutoSize = true;
+            this.cB_GKS.Location = new Point(14, 30);
+            this.cB_GKS.Name = "cB_GKS";
+            this.cB_GKS.Size = new Size(180, 17);
+            this.cB_GKS.TabIndex = 5;
+            this.cB_GKS.Text = "Groß-/Kleinschreibung beachten";
+            this.cB_GKS.UseVisualStyleBackColor = true;
+            this.cB_Optionen.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cB_Optionen.FormattingEnabled = true;
+            this.cB_Optionen.Items.AddRange(new object[]
 				{
 					"Ohne Optionen suchen",
 					"Mit Optionen suchen"
 				});
-                this.cB_Optionen.Location = new Point(25, 37);
-                this.cB_Optionen.Name = "cB_Optionen";
-                this.cB_Optionen.Size = new Size(200, 21);
-                this.cB_Optionen.TabIndex = 8;
-                this.cB_Optionen.SelectedIndexChanged += new EventHandler(this.cB_Optionen_SelectedIndexChanged);
-                base.AutoScaleDimensions = new SizeF(6F, 13F);
-                base.AutoScaleMode = AutoScaleMode.Font;
-                this.ClientSize = new Size(370, 188);
-                this.Controls.Add(this.cB_Optionen);
-                this.Controls.Add(this.gB_SuchOptionen);
-                this.Controls.Add(this.bnt_Abbrechen);
-                this.Controls.Add(this.bnt_Weitersuchen);
-                this.Controls.Add(this.tB_Suchen);
-                this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
-                this.Location = new Point(500, 500);
-                this.Name = "RichSearch";
-                this.StartPosition = FormStartPosition.CenterScreen;
-                this.Text = "Suchen...";
-                this.Load += new EventHandler(this.RichSearch_Load);
-                this.FormClosed += new FormClosedEventHandler(this.RichSearch_FormClosed);
-                this.gB_SuchOptionen.ResumeLayout(false);
-                this.gB_SuchOptionen.PerformLayout();
-                base.ResumeLayout(false);
-                base.PerformLayout();
-            }
+            this.cB_Optionen.Location = new Point(25, 37);
+            this.cB_Optionen.Name = "cB_Optionen";
+            this.cB_Optionen.Size = new Size(200, 21);
+            this.cB_Optionen.TabIndex = 8;
+            this.cB_Optionen.SelectedIndexChanged += new EventHandler(this.cB_Optionen_SelectedIndexChanged);
+            base.AutoScaleDimensions = new SizeF(6F, 13F);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(370, 188);
+            this.Controls.Add(this.cB_Optionen);
+            this.Controls.Add(this.gB_SuchOptionen);
+            this.Controls.Add(this.bnt_Abbrechen);
+            this.Controls.Add(this.bnt_Weitersuchen);
+            this.Controls.Add(this.tB_Suchen);
+            this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            this.Location = new Point(500, 500);
+            this.Name = "RichSearch";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "Suchen...";
+            this.Load += new EventHandler(this.RichSearch_Load);
+            this.FormClosed += new FormClosedEventHandler(this.RichSearch_FormClosed);
+            this.gB_SuchOptionen.ResumeLayout(false);
+            this.gB_SuchOptionen.PerformLayout();
+            base.ResumeLayout(false);
+            base.PerformLayout();
         }
         
         private void RichSearch_Load(object sender, EventArgs e) {
@@ -136,18 +132,16 @@ namespace ChemSign {
                 this.cB_GKS.Checked = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\ChemSign\\Settings", "cB_GKS", "False"));
                 this.cB_NGWS.Checked = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\ChemSign\\Settings", "cB_NGWS", "False"));
                 this.cB_SNO.Checked = Convert.ToBoolean(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\ChemSign\\Settings", "cB_SNO", "False"));
-                checked {
-                    int left = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\ChemSign\\Windows", "RTFSearchLeft", "250"));
-                    int top = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\ChemSign\\Windows", "RTFSearchTop", "250"));
-                    if (left == 0) {
-                        left = 500;
-                    }
-                    if (top == 0) {
-                        top = 500;
-                    }
-                    this.Left = left;
-                    this.Top = top;
+                int left = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\ChemSign\\Windows", "RTFSearchLeft", "250"));
+                int top = Convert.ToInt32(Registry.GetValue("HKEY_CURRENT_USER\\ValdeTix\\ChemSign\\Windows", "RTFSearchTop", "250"));
+                if (left == 0) {
+                    left = 500;
                 }
+                if (top == 0) {
+                    top = 500;
+                }
+                this.Left = left;
+                this.Top = top;
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message, "Fehler beim setzen der Einstellungen...", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -191,20 +185,18 @@ namespace ChemSign {
         }
         
         private void cB_Optionen_SelectedIndexChanged(object sender, EventArgs e) {
-            checked {
-                if (this.cB_Optionen.SelectedIndex == 0) {
-                    this.gB_SuchOptionen.Visible = false;
-                    this.Size = new Size(376, 107);
-                    this.bnt_Weitersuchen.Top = 12;
-                    this.bnt_Abbrechen.Top = 50;
-                    this.tB_Suchen.Focus();
-                } else {
-                    this.gB_SuchOptionen.Visible = true;
-                    this.Size = new Size(376, 212);
-                    this.bnt_Weitersuchen.Top = 37;
-                    this.bnt_Abbrechen.Top = 120;
-                    this.tB_Suchen.Focus();
-                }
+            if (this.cB_Optionen.SelectedIndex == 0) {
+                this.gB_SuchOptionen.Visible = false;
+                this.Size = new Size(376, 107);
+                this.bnt_Weitersuchen.Top = 12;
+                this.bnt_Abbrechen.Top = 50;
+                this.tB_Suchen.Focus();
+            } else {
+                this.gB_SuchOptionen.Visible = true;
+                this.Size = new Size(376, 212);
+                this.bnt_Weitersuchen.Top = 37;
+                this.bnt_Abbrechen.Top = 120;
+                this.tB_Suchen.Focus();
             }
         }
         
@@ -212,7 +204,7 @@ namespace ChemSign {
             this.Close();
         }
         
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+        protected override void Dispose(bool disposing) {
             if (disposing) {
                 try {
                     this.DisposeComponents();
@@ -271,9 +263,8 @@ namespace ChemSign {
         }
         
         private void DisposeComponents() {
-            IContainer container = this.components;
-            if (container != null) {
-                container.Dispose();
+            if (this.components != null) {
+                this.components.Dispose();
             }
         }
         
@@ -405,7 +396,7 @@ namespace ChemSign {
             }
         }
         
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+        protected override void Dispose(bool disposing) {
             if (disposing) {
                 try {
                     this.DisposeComponents();
@@ -452,9 +443,8 @@ namespace ChemSign {
         }
         
         private void DisposeComponents() {
-            IContainer container = this.components;
-            if (container != null) {
-                container.Dispose();
+            if (this.components != null) {
+                this.components.Dispose();
             }
         }
         
@@ -741,11 +731,9 @@ namespace ChemSign {
         }
         
         private void tabMainBindingSource_PositionChanged(object sender, EventArgs e) {
-            checked {
-                this.tSSL_Datensaetze.Text = (this.tabMainBindingSource.Position + 1) + " von " + this.tabMainBindingSource.Count;
-                this.tSPB_Datensaetze.Maximum = this.tabMainBindingSource.Count;
-                this.tSPB_Datensaetze.Value = this.tabMainBindingSource.Position + 1;
-            }
+            this.tSSL_Datensaetze.Text = (this.tabMainBindingSource.Position + 1) + " von " + this.tabMainBindingSource.Count;
+            this.tSPB_Datensaetze.Maximum = this.tabMainBindingSource.Count;
+            this.tSPB_Datensaetze.Value = this.tabMainBindingSource.Position + 1;
         }
         
         private void _richText_BindingComplete(object sender, BindingCompleteEventArgs e) {
@@ -827,7 +815,7 @@ namespace ChemSign {
             new FeedBack().ShowDialog(this);
         }
         
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+        protected override void Dispose(bool disposing) {
             if (disposing) {
                 try {
                     this.DisposeComponents();

@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace ChemSign {   
     public class SearchResult : Form {
@@ -20,9 +19,8 @@ namespace ChemSign {
         }
         
         private void DisposeComponents() {
-            IContainer container = this.components;
-            if (container != null) {
-                container.Dispose();
+            if (this.components != null) {
+                this.components.Dispose();
             }
         }
         
@@ -77,7 +75,7 @@ namespace ChemSign {
             richSearch.Show(this);
         }
         
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+        protected override void Dispose(bool disposing) {
             if (disposing) {
                 try {
                     this.DisposeComponents();
